@@ -1,0 +1,33 @@
+// The host's part: builds a small scene from the game's components and a graph of its units,
+// steps some engine frames and prints what happened.
+using System;
+using Unity.VisualScripting;
+using UnityEngine;
+using UnityEngine.Rendering.Universal;
+
+public static class Program
+{
+    public static void Main()
+    {
+        Screen.SetResolution(1920, 1200, false);
+        var camera = new GameObject("Main Camera").AddComponent<AspectRatioFitter16by9>().GetComponent<Camera>();
+        var torch = new GameObject("Torch");
+        var light = torch.AddComponent<Light2D>();
+        torch.AddComponent<LightFlicker>();
+
+        var graph = new FlowGraph();
+        var flags = graph.Add(new DecodeStageFlagsUnit());
+        var path = graph.Add(new PathCombineUnit());
+        var flow = Flow.New(GraphReference.New(graph, new GameObject("Progress")));
+        flags.valueInputs["Flags"].SetDefaultValue(0b111);
+        path.valueInputs["Path 1"].SetDefaultValue("saves");
+        path.valueInputs["Path 2"].SetDefaultValue("slot1.json");
+
+        EngineLoop.Run(1f);
+
+        Console.WriteLine($"camera viewport for a 1920x1200 window: {camera.rect}");
+        Console.WriteLine($"torch intensity after one second: {light.intensity:F3}");
+        Console.WriteLine($"flags 0b111: tutorial={flow.GetValue<bool>(flags.tutorial)} stage2={flow.GetValue<bool>(flags.stage2)} stage3={flow.GetValue<bool>(flags.stage3)}");
+        Console.WriteLine($"save path: {flow.GetValue<string>(path.result)}");
+    }
+}

@@ -1,0 +1,135 @@
+// Stand-ins for the Visual Scripting event system: EventHook names an event on a target, EventBus
+// delivers triggered events to the handlers registered under that hook, EventUnit turns a delivery
+// into a flow through its trigger output, and CustomEvent is the named, argument-carrying event.
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace Unity.VisualScripting
+{
+    public struct EventHook : IEquatable<EventHook>
+    {
+        public readonly string name;
+        public readonly object target;
+
+        public EventHook(string name, object target = null)
+        {
+            this.name = name;
+            this.target = target;
+        }
+
+        public bool Equals(EventHook other) => name == other.name && Equals(target, other.target);
+
+        public override bool Equals(object obj) => obj is EventHook other && Equals(other);
+
+        public override int GetHashCode() => (name?.GetHashCode() ?? 0) ^ (target?.GetHashCode() ?? 0);
+    }
+
+    public static class EventBus
+    {
+        private static readonly Dictionary<EventHook, List<Delegate>> handlers = new Dictionary<EventHook, List<Delegate>>();
+
+        public static void Register<TArgs>(EventHook hook, Action<TArgs> handler)
+        {
+            if (!handlers.TryGetValue(hook, out var list)) handlers[hook] = list = new List<Delegate>();
+            list.Add(handler);
+        }
+
+        public static void Unregister(EventHook hook, Delegate handler)
+        {
+            if (handlers.TryGetValue(hook, out var list)) list.Remove(handler);
+        }
+
+        public static void Trigger<TArgs>(EventHook hook, TArgs args)
+        {
+            if (!handlers.TryGetValue(hook, out var list)) return;
+            foreach (var handler in list.ToArray())
+            {
+                if (handler is Action<TArgs> action) action(args);
+            }
+        }
+
+        public static void Trigger<TArgs>(string name, GameObject target, TArgs args) => Trigger(new EventHook(name, target), args);
+
+        internal static void Clear() => handlers.Clear();
+    }
+
+    internal interface IEventUnit
+    {
+        void StartListening(GraphReference reference);
+
+        void StopListening(GraphReference reference);
+    }
+
+    public abstract class EventUnit<TArgs> : Unit, IEventUnit
+    {
+        private readonly Dictionary<GraphReference, (EventHook hook, Action<TArgs> handler)> listeners = new Dictionary<GraphReference, (EventHook, Action<TArgs>)>();
+
+        [DoNotSerialize]
+        public ControlOutput trigger { get; private set; }
+
+        /// <summary>
+        /// Whether the unit subscribes to the event bus under its hook when the graph starts.
+        /// </summary>
+        protected abstract bool register { get; }
+
+        public virtual EventHook GetHook(GraphReference reference) => throw new NotSupportedException(GetType().Name + " has no hook.");
+
+        protected override void Definition()
+        {
+            trigger = ControlOutput("trigger");
+        }
+
+        protected virtual void AssignArguments(Flow flow, TArgs args)
+        {
+        }
+
+        void IEventUnit.StartListening(GraphReference reference)
+        {
+            if (!register || listeners.ContainsKey(reference)) return;
+            var hook = GetHook(reference);
+            Action<TArgs> handler = args => Trigger(reference, args);
+            EventBus.Register(hook, handler);
+            listeners[reference] = (hook, handler);
+        }
+
+        void IEventUnit.StopListening(GraphReference reference)
+        {
+            if (!listeners.TryGetValue(reference, out var listener)) return;
+            EventBus.Unregister(listener.hook, listener.handler);
+            listeners.Remove(reference);
+        }
+
+        public void Trigger(GraphReference reference, TArgs args)
+        {
+            var flow = Flow.New(reference);
+            AssignArguments(flow, args);
+            flow.Invoke(trigger);
+        }
+    }
+
+    public struct CustomEventArgs
+    {
+        public readonly string name;
+        public readonly object[] arguments;
+
+        public CustomEventArgs(string name, object[] arguments)
+        {
+            this.name = name;
+            this.arguments = arguments;
+        }
+    }
+
+    public static class CustomEvent
+    {
+        public const string Hook = "Custom";
+
+        /// <summary>
+        /// Raises the named custom event on the target through the event bus.
+        /// </summary>
+        public static void Trigger(GameObject target, string name, params object[] args)
+        {
+            EventBus.Trigger(new EventHook(Hook, target), new CustomEventArgs(name, args));
+        }
+    }
+}

@@ -1,0 +1,18 @@
+// Stand-in for UnityEngine.Time: the clock that EngineLoop.Step advances one frame at a time.
+namespace UnityEngine
+{
+    public static class Time
+    {
+        public static float time { get; internal set; }
+
+        public static float unscaledTime { get; internal set; }
+
+        public static float deltaTime { get; internal set; }
+
+        public static float unscaledDeltaTime { get; internal set; }
+
+        public static float timeScale { get; set; } = 1f;
+
+        public static int frameCount { get; internal set; }
+    }
+}
