@@ -32,13 +32,13 @@ public class ComponentsTests : SceneTest
         flow.Run(play.enter);
         EngineLoop.Step(0.02f);
         EngineLoop.Step(0.02f);
-        Assert.NotEqual(new Vector3(1f, 2f, 0f), visual.localPosition);
+        Assert.True(visual.localPosition != new Vector3(1f, 2f, 0f));
         Assert.True((visual.localPosition - new Vector3(1f, 2f, 0f)).magnitude <= 0.5f + 1e-4f);
 
         flow.Run(stop.enter);
-        Assert.Equal(new Vector3(1f, 2f, 0f), visual.localPosition);
+        Assert.True(visual.localPosition == new Vector3(1f, 2f, 0f));
         EngineLoop.Step(0.02f);
-        Assert.Equal(new Vector3(1f, 2f, 0f), visual.localPosition);
+        Assert.True(visual.localPosition == new Vector3(1f, 2f, 0f));
     }
 
     [Fact]
@@ -58,10 +58,10 @@ public class ComponentsTests : SceneTest
         }
         // Past the weak shake's 0.05 s it still shakes, with more than the weak amplitude.
         Assert.True(largest > 0.01f);
-        Assert.NotEqual(new Vector3(1f, 2f, 0f), visual.localPosition);
+        Assert.True(visual.localPosition != new Vector3(1f, 2f, 0f));
 
         EngineLoop.Run(0.5f, 0.02f);
-        Assert.Equal(new Vector3(1f, 2f, 0f), visual.localPosition);
+        Assert.True(visual.localPosition == new Vector3(1f, 2f, 0f));
     }
 
     [Fact]
