@@ -22,12 +22,18 @@ public static class Program
         flags.valueInputs["Flags"].SetDefaultValue(0b111);
         path.valueInputs["Path 1"].SetDefaultValue("saves");
         path.valueInputs["Path 2"].SetDefaultValue("slot1.json");
+        var impulse = graph.Add(new GenerateCinemachineImpulseByChannel());
+        var shaker = new GameObject("Shaker").AddComponent<Unity.Cinemachine.CinemachineImpulseSource>();
+        impulse.valueInputs["source"].SetDefaultValue(shaker);
+        impulse.valueInputs["channelIndex"].SetDefaultValue(3);
+        flow.Run(impulse.enter);
 
         EngineLoop.Run(1f);
 
         Console.WriteLine($"camera viewport for a 1920x1200 window: {camera.rect}");
         Console.WriteLine($"torch intensity after one second: {light.intensity:F3}");
         Console.WriteLine($"flags 0b111: tutorial={flow.GetValue<bool>(flags.tutorial)} stage2={flow.GetValue<bool>(flags.stage2)} stage3={flow.GetValue<bool>(flags.stage3)}");
+        Console.WriteLine($"impulse on channel 3 sent with mask {shaker.GeneratedImpulses[0]}");
         Console.WriteLine($"save path: {flow.GetValue<string>(path.result)}");
     }
 }
