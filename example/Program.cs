@@ -1,6 +1,7 @@
 // The host's part: builds a small scene from the game's components and a graph of its units,
 // steps some engine frames and prints what happened.
 using System;
+using TMPro;
 using Unity.VisualScripting;
 using UnityEngine;
 using UnityEngine.Rendering.Universal;
@@ -22,6 +23,12 @@ public static class Program
         flags.valueInputs["Flags"].SetDefaultValue(0b111);
         path.valueInputs["Path 1"].SetDefaultValue("saves");
         path.valueInputs["Path 2"].SetDefaultValue("slot1.json");
+        var banner = new GameObject("Banner").AddComponent<TextMeshProUGUI>();
+        var typing = graph.Add(new DoTMPWithTween());
+        typing.valueInputs["Target"].SetDefaultValue(banner);
+        typing.valueInputs["Text"].SetDefaultValue("Stage clear!");
+        typing.valueInputs["Duration"].SetDefaultValue(0.5f);
+        flow.Run(typing.inputTrigger);
 
         EngineLoop.Run(1f);
 
@@ -29,5 +36,6 @@ public static class Program
         Console.WriteLine($"torch intensity after one second: {light.intensity:F3}");
         Console.WriteLine($"flags 0b111: tutorial={flow.GetValue<bool>(flags.tutorial)} stage2={flow.GetValue<bool>(flags.stage2)} stage3={flow.GetValue<bool>(flags.stage3)}");
         Console.WriteLine($"save path: {flow.GetValue<string>(path.result)}");
+        Console.WriteLine($"banner typed in over half a second: {banner.text}");
     }
 }
