@@ -1,6 +1,7 @@
 // The host's part: builds a small scene from the game's components and a graph of its units,
 // steps some engine frames and prints what happened.
 using System;
+using TMPro;
 using Unity.VisualScripting;
 using UnityEngine;
 using UnityEngine.Rendering.Universal;
@@ -27,6 +28,12 @@ public static class Program
         impulse.valueInputs["source"].SetDefaultValue(shaker);
         impulse.valueInputs["channelIndex"].SetDefaultValue(3);
         flow.Run(impulse.enter);
+        var banner = new GameObject("Banner").AddComponent<TextMeshProUGUI>();
+        var typing = graph.Add(new DoTMPWithTween());
+        typing.valueInputs["Target"].SetDefaultValue(banner);
+        typing.valueInputs["Text"].SetDefaultValue("Stage clear!");
+        typing.valueInputs["Duration"].SetDefaultValue(0.5f);
+        flow.Run(typing.inputTrigger);
 
         EngineLoop.Run(1f);
 
@@ -35,5 +42,6 @@ public static class Program
         Console.WriteLine($"flags 0b111: tutorial={flow.GetValue<bool>(flags.tutorial)} stage2={flow.GetValue<bool>(flags.stage2)} stage3={flow.GetValue<bool>(flags.stage3)}");
         Console.WriteLine($"impulse on channel 3 sent with mask {shaker.GeneratedImpulses[0]}");
         Console.WriteLine($"save path: {flow.GetValue<string>(path.result)}");
+        Console.WriteLine($"banner typed in over half a second: {banner.text}");
     }
 }

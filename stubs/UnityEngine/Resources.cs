@@ -25,7 +25,8 @@ namespace UnityEngine
             {
                 if (typeof(T).IsAssignableFrom(typeof(TextAsset)))
                 {
-                    return (T)(Object)new TextAsset(File.ReadAllText(file)) { name = Path.GetFileName(path) };
+                    // Decoded byte for byte, so a UTF-8 BOM stays at the start of the text.
+                    return (T)(Object)new TextAsset(System.Text.Encoding.UTF8.GetString(File.ReadAllBytes(file))) { name = Path.GetFileName(path) };
                 }
             }
             return null;
