@@ -20,6 +20,10 @@ namespace UnityEngine
 
         public T[] GetComponents<T>() => gameObject.GetComponents<T>();
 
+        public Component GetComponentInParent(Type type) => gameObject.GetComponentInParent(type);
+
+        public bool CompareTag(string tag) => this.tag == tag;
+
         public T GetComponentInChildren<T>() => gameObject.GetComponentInChildren<T>();
 
         public T[] GetComponentsInChildren<T>(bool includeInactive) => gameObject.GetComponentsInChildren<T>(includeInactive);

@@ -21,6 +21,8 @@ namespace UnityEngine
 
         public GameObject gameObject => this;
 
+        public int layer { get; set; }
+
         public GameObject() : this("New Game Object")
         {
         }
@@ -64,6 +66,24 @@ namespace UnityEngine
         public Component GetComponent(Type type) => Components.FirstOrDefault(c => type.IsInstanceOfType(c));
 
         public T[] GetComponents<T>() => Components.OfType<T>().ToArray();
+
+        /// <summary>
+        /// The first component of the type on this object or the nearest parent that has one.
+        /// </summary>
+        public Component GetComponentInParent(Type type)
+        {
+            for (Transform t = transform; t != null; t = t.parent)
+            {
+                Component found = t.gameObject.GetComponent(type);
+                if (found != null) return found;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// The first active object in the scene with the given name.
+        /// </summary>
+        public static GameObject Find(string name) => Live.FirstOrDefault(go => go.activeInHierarchy && go.name == name);
 
         public T GetComponentInChildren<T>() => GetComponentsInChildren<T>(false).FirstOrDefault();
 

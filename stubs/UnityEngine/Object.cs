@@ -64,6 +64,20 @@ namespace UnityEngine
             // There is only one scene here, so nothing is unloaded that this would protect against.
         }
 
+        public static Object FindAnyObjectByType(Type type, FindObjectsInactive findObjectsInactive)
+        {
+            foreach (var go in GameObject.Live)
+            {
+                if (findObjectsInactive == FindObjectsInactive.Exclude && !go.activeInHierarchy) continue;
+                if (type.IsInstanceOfType(go)) return go;
+                foreach (var c in go.Components)
+                {
+                    if (type.IsInstanceOfType(c)) return c;
+                }
+            }
+            return null;
+        }
+
         public static T[] FindObjectsByType<T>(FindObjectsInactive findObjectsInactive, FindObjectsSortMode sortMode) where T : Object
         {
             var found = new List<T>();

@@ -23,6 +23,8 @@ namespace UnityEngine
         /// <summary>
         /// Rotation by z degrees about Z, then x about X, then y about Y, as the engine composes it.
         /// </summary>
+        public static Quaternion Euler(Vector3 euler) => Euler(euler.x, euler.y, euler.z);
+
         public static Quaternion Euler(float x, float y, float z)
         {
             Quaternion qx = Axis(x, 1f, 0f, 0f);
@@ -60,6 +62,23 @@ namespace UnityEngine
             a.w * b.y + a.y * b.w + a.z * b.x - a.x * b.z,
             a.w * b.z + a.z * b.w + a.x * b.y - a.y * b.x,
             a.w * b.w - a.x * b.x - a.y * b.y - a.z * b.z);
+
+        /// <summary>
+        /// The point rotated by the rotation: q * p * q⁻¹ with p as a pure quaternion.
+        /// </summary>
+        public static Vector3 operator *(Quaternion q, Vector3 p)
+        {
+            Quaternion r = q * new Quaternion(p.x, p.y, p.z, 0f) * new Quaternion(-q.x, -q.y, -q.z, q.w);
+            return new Vector3(r.x, r.y, r.z);
+        }
+
+        // Two rotations are the same when their unit quaternions are parallel (q and -q included).
+        public static bool operator ==(Quaternion a, Quaternion b) => Math.Abs(a.x * b.x + a.y * b.y + a.z * b.z + a.w * b.w) > 0.999999f;
+
+        public static bool operator !=(Quaternion a, Quaternion b) => !(a == b);
+
+        public override bool Equals(object other) => other is Quaternion q && x == q.x && y == q.y && z == q.z && w == q.w;
+        public override int GetHashCode() => x.GetHashCode() ^ (y.GetHashCode() << 2) ^ (z.GetHashCode() >> 2) ^ (w.GetHashCode() >> 1);
 
         public override string ToString() => $"({x:F5}, {y:F5}, {z:F5}, {w:F5})";
     }

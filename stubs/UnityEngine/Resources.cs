@@ -1,7 +1,9 @@
 // Stand-in for UnityEngine.Resources and TextAsset: assets are the files of the Resources folder
 // beside the running program, found by name without extension.
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 
 namespace UnityEngine
 {
@@ -17,6 +19,26 @@ namespace UnityEngine
 
     public static class Resources
     {
+        public static Object Load(string path, Type systemTypeInstance)
+        {
+            // Only text assets exist here, so any other type finds nothing.
+            return systemTypeInstance.IsAssignableFrom(typeof(TextAsset)) ? Load<TextAsset>(path) : null;
+        }
+
+        /// <summary>
+        /// Every live object of the type, inactive ones included.
+        /// </summary>
+        public static Object[] FindObjectsOfTypeAll(Type type)
+        {
+            var found = new List<Object>();
+            foreach (var go in GameObject.Live)
+            {
+                if (type.IsInstanceOfType(go)) found.Add(go);
+                found.AddRange(go.Components.Where(type.IsInstanceOfType));
+            }
+            return found.ToArray();
+        }
+
         public static T Load<T>(string path) where T : Object
         {
             string folder = Path.Combine(AppContext.BaseDirectory, "Resources", Path.GetDirectoryName(path) ?? "");

@@ -2,6 +2,14 @@
 // The window starts as a 1280x720 window on a 1920x1080 monitor.
 namespace UnityEngine
 {
+    public enum FullScreenMode
+    {
+        ExclusiveFullScreen,
+        FullScreenWindow,
+        MaximizedWindow,
+        Windowed,
+    }
+
     public static class Screen
     {
         public static int width { get; private set; } = 1280;
@@ -16,6 +24,9 @@ namespace UnityEngine
             Screen.height = height;
             fullScreen = fullscreen;
         }
+
+        public static void SetResolution(int width, int height, FullScreenMode fullscreenMode) =>
+            SetResolution(width, height, fullscreenMode != FullScreenMode.Windowed);
     }
 
     public class Display

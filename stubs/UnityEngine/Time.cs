@@ -13,6 +13,9 @@ namespace UnityEngine
 
         public static float timeScale { get; set; } = 1f;
 
+        // Named only by the generated AOT stubs: there is no fixed-step physics loop here to use it.
+        public static float fixedDeltaTime { get; set; } = 0.02f;
+
         public static int frameCount { get; internal set; }
     }
 }

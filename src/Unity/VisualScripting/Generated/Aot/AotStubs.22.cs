@@ -11,7 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// stripped on ahead-of-time builds.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         [Preserve]
         public static void UnityEngine_Object_ctor()

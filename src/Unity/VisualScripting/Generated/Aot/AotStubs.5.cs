@@ -12,7 +12,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// be stripped from ahead-of-time builds.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         [Preserve]
         public static void UnityEngine_Vector2_op_Multiply_1()

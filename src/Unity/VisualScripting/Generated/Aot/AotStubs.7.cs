@@ -16,7 +16,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// graph nodes for a type stay consistent.
     /// </summary>
     [Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
         /// <summary>
         /// Keeps the truth-test conversion reachable for CharacterJoint. The body only needs to

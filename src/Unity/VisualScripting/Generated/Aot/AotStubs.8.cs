@@ -25,7 +25,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// type in the build.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         #region UnityEngine.PhysicsUpdateBehaviour2D__op_Equality
         /// <summary>

@@ -15,7 +15,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// disappear from the build.
 	/// </summary>
 	[UnityEngine.Scripting.PreserveAttribute]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Each method carries its own PreserveAttribute so the method body, not only the class,
