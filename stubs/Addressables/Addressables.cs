@@ -4,6 +4,8 @@ using System;
 using System.IO;
 using System.Text.Json;
 using UnityEngine.ResourceManagement.AsyncOperations;
+using UnityEngine.ResourceManagement.ResourceProviders;
+using UnityEngine.SceneManagement;
 
 namespace UnityEngine.AddressableAssets
 {
@@ -32,6 +34,15 @@ namespace UnityEngine.AddressableAssets
                 return new AsyncOperationHandle(new InvalidDataException($"Catalog {file} is not valid JSON: {e.Message}", e));
             }
             return new AsyncOperationHandle(null);
+        }
+
+        /// <summary>
+        /// Named only by the generated AOT stubs. There is one scene here and nothing loads
+        /// another, so the handle carries nothing.
+        /// </summary>
+        public static AsyncOperationHandle<SceneInstance> LoadSceneAsync(object key, LoadSceneMode loadMode, bool activateOnLoad, int priority, SceneReleaseMode releaseMode)
+        {
+            return new AsyncOperationHandle<SceneInstance>();
         }
     }
 }

@@ -37,4 +37,23 @@ namespace UnityEngine.ResourceManagement.AsyncOperations
             remove { }
         }
     }
+
+    /// <summary>
+    /// Named only by the generated AOT stubs, as the result of a scene load.
+    /// </summary>
+    public sealed class AsyncOperationHandle<TObject>
+    {
+    }
+}
+
+namespace UnityEngine.ResourceManagement.ResourceProviders
+{
+    public enum SceneReleaseMode
+    {
+        ReleaseSceneWhenSceneUnloaded,
+    }
+
+    public struct SceneInstance
+    {
+    }
 }

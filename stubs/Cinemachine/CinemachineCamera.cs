@@ -9,6 +9,22 @@ namespace Unity.Cinemachine
     /// </summary>
     public abstract class CinemachineVirtualCameraBase : MonoBehaviour
     {
+        /// <summary>
+        /// Named only by the generated AOT stubs; with one camera there is nothing to rank.
+        /// </summary>
+        public PrioritySettings Priority;
+    }
+
+    public struct PrioritySettings
+    {
+    }
+
+    /// <summary>
+    /// Named only by the generated AOT stubs: the follow behaviour's offset from its target.
+    /// </summary>
+    public class CinemachineFollow : MonoBehaviour
+    {
+        public Vector3 FollowOffset;
     }
 
     public struct CameraTarget

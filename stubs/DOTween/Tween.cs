@@ -11,6 +11,11 @@ namespace DG.Tweening
         Linear,
     }
 
+    public enum LoopType
+    {
+        Restart,
+    }
+
     public abstract class Tween
     {
         protected float duration;
@@ -50,6 +55,11 @@ namespace DG.Tweening
 
         // Linear is the only ease offered, and every tween here already runs linearly.
         public Tween SetEase(Ease ease) => this;
+
+        /// <summary>
+        /// Named only by the generated AOT stubs; tweens here play once, so the loops are not kept.
+        /// </summary>
+        public Tween SetLoops(int loops, LoopType loopType) => this;
 
         internal void Advance(float delta)
         {
@@ -111,5 +121,10 @@ namespace DG.Tweening
     public static class DOTween
     {
         public static Sequence Sequence() => new Sequence();
+
+        /// <summary>
+        /// Kills every active tween, completing each first when asked; returns how many there were.
+        /// </summary>
+        public static int KillAll(bool complete = false) => TweenRunner.KillAll(complete);
     }
 }

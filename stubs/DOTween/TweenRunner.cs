@@ -23,6 +23,14 @@ namespace DG.Tweening
             instance.tweens.Add(tween);
         }
 
+        internal static int KillAll(bool complete)
+        {
+            if (instance == null) return 0;
+            var active = instance.tweens.FindAll(tween => tween.IsActive());
+            foreach (var tween in active) tween.Kill(complete);
+            return active.Count;
+        }
+
         private void Update()
         {
             // Tweens made during this pass (e.g. from a callback) start with the next frame.

@@ -18,6 +18,19 @@ namespace TMPro
         public TMP_TextInfo textInfo { get; } = new TMP_TextInfo();
 
         /// <summary>
+        /// The alpha of the text colour; this and the font members are named only by the AOT stubs.
+        /// </summary>
+        public float alpha
+        {
+            get => color.a;
+            set => color = new Color(color.r, color.g, color.b, value);
+        }
+
+        public TMP_FontAsset font { get; set; }
+
+        public FontStyles fontStyle { get; set; }
+
+        /// <summary>
         /// Rebuilds textInfo from the current text: white space gets no quad, every other character
         /// four vertices, all in one sub-mesh.
         /// </summary>
@@ -51,6 +64,16 @@ namespace TMPro
 
     public class TextMeshProUGUI : TMP_Text
     {
+    }
+
+    public class TMP_FontAsset : Object
+    {
+    }
+
+    [System.Flags]
+    public enum FontStyles
+    {
+        Normal = 0,
     }
 
     public class TMP_TextInfo

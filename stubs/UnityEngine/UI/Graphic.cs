@@ -14,5 +14,9 @@ namespace UnityEngine.UI
 
     public class Image : MaskableGraphic
     {
+        /// <summary>
+        /// Named only by the generated AOT stubs.
+        /// </summary>
+        public Sprite sprite { get; set; }
     }
 }
