@@ -1,6 +1,8 @@
 // The host's part: builds a small scene from the game's components and a graph of its units,
 // steps some engine frames and prints what happened.
 using System;
+using System.IO;
+using Spine.Unity;
 using Unity.VisualScripting;
 using UnityEngine;
 using UnityEngine.Rendering.Universal;
@@ -18,7 +20,13 @@ public static class Program
         var graph = new FlowGraph();
         var flags = graph.Add(new DecodeStageFlagsUnit());
         var path = graph.Add(new PathCombineUnit());
+        var hero = new GameObject("Hero").AddComponent<SkeletonAnimation>();
+        hero.skeletonDataAsset = SkeletonDataAsset.FromJson(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "skeleton.json")));
+        hero.Initialize(false);
+        var play = graph.Add(new PlayOnAnimationCompleteUnit());
+        play.valueInputs["SkeletonAnimation"].SetDefaultValue(hero);
         var flow = Flow.New(GraphReference.New(graph, new GameObject("Progress")));
+        flow.Run(play.enter);
         flags.valueInputs["Flags"].SetDefaultValue(0b111);
         path.valueInputs["Path 1"].SetDefaultValue("saves");
         path.valueInputs["Path 2"].SetDefaultValue("slot1.json");
@@ -29,5 +37,6 @@ public static class Program
         Console.WriteLine($"torch intensity after one second: {light.intensity:F3}");
         Console.WriteLine($"flags 0b111: tutorial={flow.GetValue<bool>(flags.tutorial)} stage2={flow.GetValue<bool>(flags.stage2)} stage3={flow.GetValue<bool>(flags.stage3)}");
         Console.WriteLine($"save path: {flow.GetValue<string>(path.result)}");
+        Console.WriteLine($"hero after attack: {hero.AnimationState.GetCurrent(0).Animation.Name}");
     }
 }
