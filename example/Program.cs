@@ -1,6 +1,8 @@
 // The host's part: builds a small scene from the game's components and a graph of its units,
 // steps some engine frames and prints what happened.
 using System;
+using System.IO;
+using Spine.Unity;
 using TMPro;
 using Unity.VisualScripting;
 using UnityEngine;
@@ -19,7 +21,13 @@ public static class Program
         var graph = new FlowGraph();
         var flags = graph.Add(new DecodeStageFlagsUnit());
         var path = graph.Add(new PathCombineUnit());
+        var hero = new GameObject("Hero").AddComponent<SkeletonAnimation>();
+        hero.skeletonDataAsset = SkeletonDataAsset.FromJson(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "skeleton.json")));
+        hero.Initialize(false);
+        var play = graph.Add(new PlayOnAnimationCompleteUnit());
+        play.valueInputs["SkeletonAnimation"].SetDefaultValue(hero);
         var flow = Flow.New(GraphReference.New(graph, new GameObject("Progress")));
+        flow.Run(play.enter);
         flags.valueInputs["Flags"].SetDefaultValue(0b111);
         path.valueInputs["Path 1"].SetDefaultValue("saves");
         path.valueInputs["Path 2"].SetDefaultValue("slot1.json");
@@ -43,5 +51,6 @@ public static class Program
         Console.WriteLine($"impulse on channel 3 sent with mask {shaker.GeneratedImpulses[0]}");
         Console.WriteLine($"save path: {flow.GetValue<string>(path.result)}");
         Console.WriteLine($"banner typed in over half a second: {banner.text}");
+        Console.WriteLine($"hero after attack: {hero.AnimationState.GetCurrent(0).Animation.Name}");
     }
 }
