@@ -35,8 +35,6 @@ namespace Spine
 
         public event TrackEntryEventDelegate Event;
 
-        public event TrackEntryDelegate Complete;
-
         /// <summary>
         /// Replaces the track's entry with the named animation from its start.
         /// </summary>
@@ -115,7 +113,6 @@ namespace Spine
             passed.Sort((x, y) => x.time.CompareTo(y.time));
             foreach (var (_, e) in passed)
             {
-                entry.OnEvent(e);
                 Event?.Invoke(entry, e);
             }
 
@@ -125,7 +122,6 @@ namespace Spine
             if (completions <= entry.Completions) return;
             entry.Completions = completions;
             entry.OnComplete();
-            Complete?.Invoke(entry);
         }
     }
 
@@ -158,8 +154,6 @@ namespace Spine
         /// </summary>
         public bool IsComplete => TrackTime >= AnimationEnd;
 
-        public event AnimationState.TrackEntryEventDelegate Event;
-
         public event AnimationState.TrackEntryDelegate Complete;
 
         /// <summary>
@@ -170,8 +164,6 @@ namespace Spine
             if (Loop && AnimationEnd > 0f) return (int)MathF.Floor(time / AnimationEnd);
             return time >= AnimationEnd ? 1 : 0;
         }
-
-        internal void OnEvent(Spine.Event e) => Event?.Invoke(this, e);
 
         internal void OnComplete() => Complete?.Invoke(this);
     }

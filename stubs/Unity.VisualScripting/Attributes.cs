@@ -14,10 +14,7 @@ namespace Unity.VisualScripting
     {
         public UnitTitleAttribute(string title)
         {
-            this.title = title;
         }
-
-        public string title { get; }
     }
 
     [AttributeUsage(AttributeTargets.Class)]

@@ -35,11 +35,6 @@ namespace Unity.VisualScripting
             list.Add(handler);
         }
 
-        public static void Unregister(EventHook hook, Delegate handler)
-        {
-            if (handlers.TryGetValue(hook, out var list)) list.Remove(handler);
-        }
-
         public static void Trigger<TArgs>(EventHook hook, TArgs args)
         {
             if (!handlers.TryGetValue(hook, out var list)) return;
@@ -57,13 +52,11 @@ namespace Unity.VisualScripting
     internal interface IEventUnit
     {
         void StartListening(GraphReference reference);
-
-        void StopListening(GraphReference reference);
     }
 
     public abstract class EventUnit<TArgs> : Unit, IEventUnit
     {
-        private readonly Dictionary<GraphReference, (EventHook hook, Action<TArgs> handler)> listeners = new Dictionary<GraphReference, (EventHook, Action<TArgs>)>();
+        private readonly HashSet<GraphReference> listening = new HashSet<GraphReference>();
 
         [DoNotSerialize]
         public ControlOutput trigger { get; private set; }
@@ -86,18 +79,8 @@ namespace Unity.VisualScripting
 
         void IEventUnit.StartListening(GraphReference reference)
         {
-            if (!register || listeners.ContainsKey(reference)) return;
-            var hook = GetHook(reference);
-            Action<TArgs> handler = args => Trigger(reference, args);
-            EventBus.Register(hook, handler);
-            listeners[reference] = (hook, handler);
-        }
-
-        void IEventUnit.StopListening(GraphReference reference)
-        {
-            if (!listeners.TryGetValue(reference, out var listener)) return;
-            EventBus.Unregister(listener.hook, listener.handler);
-            listeners.Remove(reference);
+            if (!register || !listening.Add(reference)) return;
+            EventBus.Register<TArgs>(GetHook(reference), args => Trigger(reference, args));
         }
 
         public void Trigger(GraphReference reference, TArgs args)

@@ -48,14 +48,6 @@ namespace Unity.VisualScripting
             }
         }
 
-        public void StopListening()
-        {
-            foreach (var unit in graph.units)
-            {
-                if (unit is IEventUnit eventUnit) eventUnit.StopListening(this);
-            }
-        }
-
         internal IGraphElementData GetElementData(IGraphElementWithData element)
         {
             if (!elementData.TryGetValue(element, out var data))

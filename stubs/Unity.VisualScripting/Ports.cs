@@ -48,8 +48,6 @@ namespace Unity.VisualScripting
 
         public ValueOutput connection { get; internal set; }
 
-        public bool hasDefaultValue => unit.defaultValues.ContainsKey(key);
-
         /// <summary>
         /// The value read when nothing is connected; the host may change it as the editor does.
         /// </summary>

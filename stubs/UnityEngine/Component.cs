@@ -24,8 +24,6 @@ namespace UnityEngine
 
         public bool CompareTag(string tag) => this.tag == tag;
 
-        public T GetComponentInChildren<T>() => gameObject.GetComponentInChildren<T>();
-
         public T[] GetComponentsInChildren<T>(bool includeInactive) => gameObject.GetComponentsInChildren<T>(includeInactive);
     }
 

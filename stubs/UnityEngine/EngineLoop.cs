@@ -15,7 +15,6 @@ namespace UnityEngine
         {
             Time.frameCount++;
             Time.unscaledDeltaTime = seconds;
-            Time.unscaledTime += seconds;
             Time.deltaTime = seconds * Time.timeScale;
             Time.time += Time.deltaTime;
 
@@ -58,7 +57,7 @@ namespace UnityEngine
                 if (!go.destroyed && go.transform.parent == null) Object.Destroy(go);
             }
             GameObject.Live.Clear();
-            Time.time = Time.unscaledTime = Time.deltaTime = Time.unscaledDeltaTime = 0f;
+            Time.time = Time.deltaTime = Time.unscaledDeltaTime = 0f;
             Time.timeScale = 1f;
             Time.frameCount = 0;
             EventBus.Clear();

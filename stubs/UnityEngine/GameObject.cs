@@ -85,8 +85,6 @@ namespace UnityEngine
         /// </summary>
         public static GameObject Find(string name) => Live.FirstOrDefault(go => go.activeInHierarchy && go.name == name);
 
-        public T GetComponentInChildren<T>() => GetComponentsInChildren<T>(false).FirstOrDefault();
-
         public T[] GetComponentsInChildren<T>() => GetComponentsInChildren<T>(false);
 
         public T[] GetComponentsInChildren<T>(bool includeInactive)

@@ -26,8 +26,6 @@ namespace UnityEngine
 
         public string name { get; set; }
 
-        public int GetInstanceID() => instanceId;
-
         public static implicit operator bool(Object obj) => !IsNull(obj);
 
         public static bool operator ==(Object a, Object b)

@@ -5,8 +5,6 @@ namespace UnityEngine
     {
         private static System.Random source = new System.Random();
 
-        public static void InitState(int seed) => source = new System.Random(seed);
-
         public static float value => (float)source.NextDouble();
 
         /// <summary>

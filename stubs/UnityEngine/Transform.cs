@@ -38,8 +38,6 @@ namespace UnityEngine
             set => localRotation = parent == null ? value : Inverse(parent.rotation) * value;
         }
 
-        public int childCount => Children.Count;
-
         // A point of this transform's space in the world: scaled, rotated and moved by this
         // transform, then by each parent in turn.
         private Vector3 ToWorld(Vector3 point)
@@ -77,8 +75,6 @@ namespace UnityEngine
             }
             return current;
         }
-
-        public Transform GetChild(int index) => Children[index];
 
         public void SetParent(Transform newParent)
         {
