@@ -17,20 +17,25 @@ public class SystemUnitsTests : SceneTest
     }
 
     [Fact]
-    public void PathUnitsGiveTheDirectoryAndTheCombinedPath()
+    public void DirectoryNameIsThePathWithoutItsLastPart()
     {
-        var directory = new PathGetDirectoryNameUnit();
-        var combine = new PathCombineUnit();
-        var flow = Graph(directory, combine);
-        Inputs(directory, ("Path", "saves/slot1/data.json"));
-        Inputs(combine, ("Path 1", "saves"), ("Path 2", "slot1.json"));
+        var unit = new PathGetDirectoryNameUnit();
+        var flow = Graph(unit);
+        Inputs(unit, ("Path", "saves/slot1/data.json"));
 
-        Assert.Equal(Path.Combine("saves", "slot1"), flow.GetValue<string>(directory.result));
-        Assert.Equal(Path.Combine("saves", "slot1.json"), flow.GetValue<string>(combine.result));
+        Assert.Equal(Path.Combine("saves", "slot1"), flow.GetValue<string>(unit.result));
+    }
 
-        // A rooted second path replaces the first.
-        Inputs(combine, ("Path 2", "/tmp/x.json"));
-        Assert.Equal("/tmp/x.json", flow.GetValue<string>(combine.result));
+    [Fact]
+    public void CombinedPathJoinsBothPartsUnlessTheSecondIsRooted()
+    {
+        var unit = new PathCombineUnit();
+        var flow = Graph(unit);
+        Inputs(unit, ("Path 1", "saves"), ("Path 2", "slot1.json"));
+        Assert.Equal(Path.Combine("saves", "slot1.json"), flow.GetValue<string>(unit.result));
+
+        Inputs(unit, ("Path 2", "/tmp/x.json"));
+        Assert.Equal("/tmp/x.json", flow.GetValue<string>(unit.result));
     }
 
     [Fact]
