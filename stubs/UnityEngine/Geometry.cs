@@ -29,12 +29,6 @@ namespace UnityEngine
         private readonly Vector3 center;
         private readonly Vector3 size;
 
-        internal Bounds(Vector3 center, Vector3 size)
-        {
-            this.center = center;
-            this.size = size;
-        }
-
         public static bool operator ==(Bounds a, Bounds b) => a.center == b.center && a.size == b.size;
 
         public static bool operator !=(Bounds a, Bounds b) => !(a == b);

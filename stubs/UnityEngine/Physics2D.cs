@@ -56,18 +56,10 @@ namespace UnityEngine
 
     public struct RaycastHit2D
     {
-        private readonly Collider2D hitCollider;
-
-        internal RaycastHit2D(Collider2D hitCollider, Vector2 normal)
-        {
-            this.hitCollider = hitCollider;
-            this.normal = normal;
-        }
-
         public Vector2 normal { get; set; }
 
-        // A hit converts to true when it struck a collider.
-        public static implicit operator bool(RaycastHit2D hit) => hit.hitCollider != null;
+        // A hit converts to true when it struck a collider; no ray strikes one here.
+        public static implicit operator bool(RaycastHit2D hit) => false;
     }
 
     public static class Physics2D

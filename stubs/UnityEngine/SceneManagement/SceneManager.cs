@@ -8,22 +8,18 @@ namespace UnityEngine.SceneManagement
         Additive,
     }
 
+    /// <summary>
+    /// There is one scene here, so every Scene value is that scene.
+    /// </summary>
     public struct Scene
     {
-        private readonly int handle;
+        public static bool operator ==(Scene a, Scene b) => true;
 
-        internal Scene(int handle)
-        {
-            this.handle = handle;
-        }
+        public static bool operator !=(Scene a, Scene b) => false;
 
-        public static bool operator ==(Scene a, Scene b) => a.handle == b.handle;
+        public override bool Equals(object other) => other is Scene;
 
-        public static bool operator !=(Scene a, Scene b) => a.handle != b.handle;
-
-        public override bool Equals(object other) => other is Scene s && s == this;
-
-        public override int GetHashCode() => handle;
+        public override int GetHashCode() => 0;
     }
 
     public static class SceneManager
