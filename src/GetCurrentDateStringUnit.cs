@@ -15,9 +15,7 @@ public class GetCurrentDateStringUnit : Unit
         dateString = ValueOutput<string>("Date", _ =>
         {
             System.DateTime today = System.DateTime.Now;
-            // The slashes are format separators, so the current culture's date separator can
-            // replace them.
-            return today.ToString("yyyy/MM/dd");
+            return today.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture);
         });
     }
 }

@@ -98,6 +98,9 @@ public class HitStopShaker : MonoBehaviour
     {
         float t = 0f;
         nextTick = 0f;
+        // In late mode a new offset waits here for a frame; currentOffset is always the one on the
+        // visual, which Play subtracts to find the rest position.
+        Vector3 nextOffset = Vector3.zero;
 
         // remaining can go negative on the last frame, which ends the loop.
         while (remaining > 0f)
@@ -124,18 +127,24 @@ public class HitStopShaker : MonoBehaviour
                     off.x = Mathf.Lerp(off.x, opposite, biasToOpposite);
                 }
 
-                currentOffset = new Vector3(off.x, off.y, 0f);
+                nextOffset = new Vector3(off.x, off.y, 0f);
 
                 // 遅延反映しない場合は即反映
                 if (!applyInLateUpdate)
+                {
+                    currentOffset = nextOffset;
                     visual.localPosition = baseLocalPos + currentOffset;
+                }
             }
 
             yield return null;
 
             // 遅延反映する場合は1フレーム待ってからここで反映
             if (applyInLateUpdate && visual != null)
+            {
+                currentOffset = nextOffset;
                 visual.localPosition = baseLocalPos + currentOffset;
+            }
         }
 
         // Returns to the recorded base and resets amplitude and frequency, so the next Play does

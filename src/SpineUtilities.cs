@@ -403,9 +403,6 @@ public class SpineAnimationWaitCompleteByTimeSafeUnit : Unit, IGraphElementWithD
         if (!data.completedTriggered && data.timer >= data.waitDuration)
         {
             data.completedTriggered = true;
-            // The reset clears currentEntry, so the same still-playing entry is treated as new on
-            // the next call and timing starts over.
-            ResetData(data);
             return completed;
         }
 
@@ -490,6 +487,12 @@ public class SpineAnimationWaitCompleteSafeUnit : Unit, IGraphElementWithData
         // onward, so at least two In calls are needed.
         if (!data.armed)
         {
+            // The entry that already fired Completed does not arm the node again.
+            if (current == data.expectedEntry)
+            {
+                return null;
+            }
+
             data.previousComplete = false;
             data.expectedEntry = null;
 
@@ -518,13 +521,12 @@ public class SpineAnimationWaitCompleteSafeUnit : Unit, IGraphElementWithData
         }
 
         var completeNow = data.expectedEntry.IsComplete;
-        // Completed fires on the rising edge of IsComplete and disarms the node, so a looping
-        // entry reports only its first completion per arming.
+        // Completed fires on the rising edge of IsComplete and disarms the node, keeping the entry,
+        // so a looping entry reports only its first completion.
         if (completeNow && !data.previousComplete)
         {
             data.previousComplete = true;
             data.armed = false;
-            data.expectedEntry = null;
             return completed;
         }
 

@@ -45,7 +45,6 @@ public class ComponentsTests : SceneTest
     public void AWeakerOverlappingShakeKeepsTheStrongerDurationAndEndsAtTheBase()
     {
         var shaker = Shaker(out var visual);
-        shaker.applyInLateUpdate = false;
         shaker.Play(0.5f, 0.3f, 100f);
         EngineLoop.Step(0.02f);
         shaker.Play(0.05f, 0.001f, 10f);

@@ -272,6 +272,7 @@ public class SpineTests : SpineTest
         Inputs(get, ("target", hero));
 
         flow.Run(set.enter);
+        Assert.Equal(1f, flow.GetValue<float>(set.previousTimeScale));
         Assert.Equal(0.5f, flow.GetValue<float>(get.timeScale));
         EngineLoop.Step(0.5f);
         Assert.Equal(0.25f, idle.TrackTime);
@@ -282,6 +283,7 @@ public class SpineTests : SpineTest
         string log = Log(() =>
         {
             Assert.Equal("exit", Pulse(flow, set.enter));
+            Assert.Equal(0f, flow.GetValue<float>(set.previousTimeScale));
             Assert.Equal(0f, flow.GetValue<float>(get.timeScale));
         });
         Assert.Contains("Set TimeScale: target SkeletonAnimation is null", log);

@@ -104,13 +104,15 @@ public class SpineTriggersTests : SpineTest
         var flow = Graph(unit);
         Inputs(unit, ("SkeletonAnimation", hero), ("AnimationName", "attack"));
 
+        // Completed fires once for the entry, and again only for a new entry of the animation.
         var seen = new List<string>();
-        for (int frame = 0; frame < 3; frame++)
+        for (int frame = 0; frame < 9; frame++)
         {
+            if (frame == 6) hero.AnimationState.SetAnimation(0, "attack", false).MixDuration = 0.25f;
             EngineLoop.Step(0.25f);
             seen.Add(Pulse(flow, unit.input));
         }
-        Assert.Equal(new[] { null, null, "Completed" }, seen);
+        Assert.Equal(new[] { null, null, "Completed", null, null, null, null, null, "Completed" }, seen);
 
         // Another animation on the track is not waited for.
         hero.AnimationState.SetAnimation(0, "idle", true);
@@ -127,13 +129,14 @@ public class SpineTriggersTests : SpineTest
         var flow = Graph(unit);
         Inputs(unit, ("SkeletonAnimation", hero), ("AnimationName", "attack"));
 
+        // Completed fires once for the entry, however long it stays on the track.
         var seen = new List<string> { Pulse(flow, unit.input) };
-        for (int frame = 0; frame < 2; frame++)
+        for (int frame = 0; frame < 5; frame++)
         {
             EngineLoop.Step(0.25f);
             seen.Add(Pulse(flow, unit.input));
         }
-        Assert.Equal(new[] { null, null, "Completed" }, seen);
+        Assert.Equal(new[] { null, null, "Completed", null, null, null }, seen);
 
         // Armed on a new attack, a switch to idle cancels, even before it completes.
         hero.AnimationState.SetAnimation(0, "attack", false);

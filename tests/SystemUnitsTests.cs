@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using UnityEngine;
 using UnityEngine.Audio;
@@ -43,8 +44,20 @@ public class SystemUnitsTests : SceneTest
     {
         var unit = new GetCurrentDateStringUnit();
         var flow = Graph(unit);
-
-        Assert.Equal(DateTime.Now.ToString("yyyy/MM/dd"), flow.GetValue<string>(unit.dateString));
+        // A culture whose date separator is not "/" still gets slashes.
+        var culture = (CultureInfo)CultureInfo.InvariantCulture.Clone();
+        culture.DateTimeFormat.DateSeparator = ".";
+        var previous = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = culture;
+        try
+        {
+            var today = DateTime.Now;
+            Assert.Equal($"{today.Year:D4}/{today.Month:D2}/{today.Day:D2}", flow.GetValue<string>(unit.dateString));
+        }
+        finally
+        {
+            CultureInfo.CurrentCulture = previous;
+        }
     }
 
     [Fact]

@@ -2,6 +2,7 @@
 // connections on demand; control goes from a control input's action along the connection of the
 // output it returns, until an action returns null or an output is unconnected.
 using System;
+using System.Collections.Generic;
 using UnityEngine;
 
 namespace Unity.VisualScripting
@@ -15,6 +16,9 @@ namespace Unity.VisualScripting
 
         public GraphStack stack { get; }
 
+        // Outputs that a unit set while this flow ran through it, as an assignment does.
+        private readonly Dictionary<ValueOutput, object> locals = new Dictionary<ValueOutput, object>();
+
         public static Flow New(GraphReference reference) => new Flow(reference);
 
         public object GetValue(ValueInput input)
@@ -26,7 +30,14 @@ namespace Unity.VisualScripting
 
         public T GetValue<T>(ValueInput input) => (T)ConvertTo(GetValue(input), typeof(T));
 
-        public object GetValue(ValueOutput output) => output.getValue(this);
+        public object GetValue(ValueOutput output)
+        {
+            if (locals.TryGetValue(output, out var value)) return value;
+            if (output.getValue == null) throw new InvalidOperationException($"Output '{output.key}' has no value in this flow.");
+            return output.getValue(this);
+        }
+
+        public void SetValue(ValueOutput output, object value) => locals[output] = value;
 
         public T GetValue<T>(ValueOutput output) => (T)ConvertTo(GetValue(output), typeof(T));
 

@@ -51,6 +51,9 @@ namespace Unity.VisualScripting
             return port;
         }
 
+        // An output without a getter holds what its unit sets in the flow.
+        protected ValueOutput ValueOutput<T>(string key) => Add(valueOutputs, new ValueOutput(key, typeof(T), null));
+
         protected ValueOutput ValueOutput<T>(string key, Func<Flow, T> getValue) => Add(valueOutputs, new ValueOutput(key, typeof(T), flow => getValue(flow)));
 
         protected void Succession(ControlInput source, ControlOutput destination)

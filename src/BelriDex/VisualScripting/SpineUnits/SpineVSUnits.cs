@@ -32,14 +32,9 @@ namespace BelriDex.VisualScripting.SpineUnits
             target = ValueInput<SkeletonAnimation>("target");
             timeScale = ValueInput<float>("timeScale", 1f);
 
-            // Read when the control input fires, so the output holds the scale from before the new
+            // Set when the control input fires, so the output holds the scale from before the new
             // value is written.
-            previousTimeScale = ValueOutput<float>("previousTimeScale", flow =>
-            {
-                var skeletonAnimation = flow.GetValue<SkeletonAnimation>(target);
-                // A missing target reports zero rather than throwing.
-                return skeletonAnimation != null ? skeletonAnimation.timeScale : 0f;
-            });
+            previousTimeScale = ValueOutput<float>("previousTimeScale");
 
             // Both inputs are fetched on entry, which is what lets the graph pull them before the
             // write.
@@ -53,6 +48,8 @@ namespace BelriDex.VisualScripting.SpineUnits
         {
             var skeletonAnimation = flow.GetValue<SkeletonAnimation>(target);
             var nextTimeScale = flow.GetValue<float>(timeScale);
+            // A missing target reports zero rather than throwing.
+            flow.SetValue(previousTimeScale, skeletonAnimation != null ? skeletonAnimation.timeScale : 0f);
 
             // A null target only logs a warning, and flow still continues to exit.
             if (skeletonAnimation != null)
