@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using Unity.Cinemachine;
 using Unity.VisualScripting;
 using UnityEngine;
@@ -92,22 +93,36 @@ public class CameraAndContentTests : SceneTest
     }
 
     /// <summary>
-    /// Loads the catalog through the unit and returns the custom events raised on the target.
+    /// Loads the catalog through the unit, with a graph on the target whose Custom Event units hear
+    /// both results, and returns in order what fired: Out, the next frame's start, then the events.
     /// </summary>
-    private static List<CustomEventArgs> LoadCatalog(string path)
+    private static List<string> LoadCatalog(string path)
     {
         var target = new GameObject("Loader");
-        var events = new List<CustomEventArgs>();
-        EventBus.Register<CustomEventArgs>(new EventHook(CustomEvent.Hook, target), events.Add);
+        var loaded = new CustomEvent();
+        var failed = new CustomEvent { argumentCount = 1 };
+        Graph(target, loaded, failed);
+        Inputs(loaded, ("name", "Addressables/CatalogLoaded"));
+        Inputs(failed, ("name", "Addressables/CatalogFailed"));
+        var seen = new List<string>();
+        loaded.trigger.ConnectToValid(new ControlInput("probe", _ => { seen.Add("CatalogLoaded"); return null; }));
+        failed.trigger.ConnectToValid(new ControlInput("probe", f => { seen.Add("CatalogFailed: " + f.GetValue<string>(failed.argumentPorts[0])); return null; }));
+
         var unit = new LoadContentCatalogUnit();
         var flow = Graph(unit);
         Inputs(unit, ("Catalog Path", path), ("Target", target));
-        Log(() => flow.Run(unit.enter));
-        return events;
+        unit.exit.ConnectToValid(new ControlInput("probe", _ => { seen.Add("Out"); return null; }));
+        Log(() =>
+        {
+            flow.Run(unit.enter);
+            seen.Add("next frame");
+            EngineLoop.Step(0.016f);
+        });
+        return seen;
     }
 
     [Fact]
-    public void AGoodCatalogFileRaisesCatalogLoaded()
+    public void AGoodCatalogFileRaisesCatalogLoadedOnTheNextFrame()
     {
         string folder = Directory.CreateTempSubdirectory().FullName;
         try
@@ -115,8 +130,8 @@ public class CameraAndContentTests : SceneTest
             string file = Path.Combine(folder, "catalog_1.json");
             File.WriteAllText(file, "{\"m_InternalIds\": [\"bundle_a\"]}");
 
-            var events = LoadCatalog(file);
-            Assert.Equal("Addressables/CatalogLoaded", Assert.Single(events).name);
+            // The unit for the other name stays silent.
+            Assert.Equal(new[] { "Out", "next frame", "CatalogLoaded" }, LoadCatalog(file));
         }
         finally
         {
@@ -134,9 +149,9 @@ public class CameraAndContentTests : SceneTest
             File.WriteAllText(broken, "{\"m_InternalIds\": [");
             foreach (var (path, reason) in new[] { (Path.Combine(folder, "missing.json"), "not found"), (broken, "not valid JSON") })
             {
-                var failed = Assert.Single(LoadCatalog(path));
-                Assert.Equal("Addressables/CatalogFailed", failed.name);
-                Assert.Contains(reason, (string)Assert.Single(failed.arguments));
+                var seen = LoadCatalog(path);
+                Assert.Equal(new[] { "Out", "next frame" }, seen.Take(2));
+                Assert.Matches("^CatalogFailed: .*" + reason, Assert.Single(seen.Skip(2)));
             }
         }
         finally

@@ -14,8 +14,8 @@ namespace UnityEngine.ResourceManagement.AsyncOperations
     public sealed class AsyncOperationHandle
     {
         /// <summary>
-        /// The stand-in's operations finish before their handle is returned (null failure is
-        /// success), so the handle is created done.
+        /// The stand-in's operations know their outcome before their handle is returned (null
+        /// failure is success); Completed reports it on a later frame.
         /// </summary>
         internal AsyncOperationHandle(Exception failure)
         {
@@ -28,12 +28,15 @@ namespace UnityEngine.ResourceManagement.AsyncOperations
         public Exception OperationException { get; }
 
         /// <summary>
-        /// Raised when the operation is done; a handler added after that runs at once, as every
-        /// handler here is.
+        /// Raised on the next engine frame, as the engine's operations finish after the call that
+        /// starts them; a handler added later runs on the frame after it is added.
         /// </summary>
         public event Action<AsyncOperationHandle> Completed
         {
-            add => value?.Invoke(this);
+            add
+            {
+                if (value != null) EngineLoop.NextFrame.Enqueue(() => value(this));
+            }
             remove { }
         }
     }

@@ -1,6 +1,7 @@
 // Stand-ins for the Visual Scripting event system: EventHook names an event on a target, EventBus
 // delivers triggered events to the handlers registered under that hook, EventUnit turns a delivery
-// into a flow through its trigger output, and CustomEvent is the named, argument-carrying event.
+// into a flow through its trigger output, and CustomEvent is the unit that hears the named,
+// argument-carrying events raised on its graph's object.
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -73,6 +74,11 @@ namespace Unity.VisualScripting
             trigger = ControlOutput("trigger");
         }
 
+        /// <summary>
+        /// Whether a delivery runs the trigger; a unit that filters by name says no to other names.
+        /// </summary>
+        protected virtual bool ShouldTrigger(Flow flow, TArgs args) => true;
+
         protected virtual void AssignArguments(Flow flow, TArgs args)
         {
         }
@@ -86,6 +92,7 @@ namespace Unity.VisualScripting
         public void Trigger(GraphReference reference, TArgs args)
         {
             var flow = Flow.New(reference);
+            if (!ShouldTrigger(flow, args)) return;
             AssignArguments(flow, args);
             flow.Invoke(trigger);
         }
@@ -103,9 +110,49 @@ namespace Unity.VisualScripting
         }
     }
 
-    public static class CustomEvent
+    /// <summary>
+    /// The Custom Event unit: fires when a custom event of its name reaches the graph's object, and
+    /// outputs the event's arguments as "argument_0", "argument_1", ...
+    /// </summary>
+    public sealed class CustomEvent : EventUnit<CustomEventArgs>
     {
         public const string Hook = "Custom";
+
+        /// <summary>
+        /// How many argument outputs the unit has; set before the unit is defined, as in the editor.
+        /// </summary>
+        public int argumentCount { get; set; }
+
+        [DoNotSerialize]
+        public ValueInput name { get; private set; }
+
+        [DoNotSerialize]
+        public List<ValueOutput> argumentPorts { get; } = new List<ValueOutput>();
+
+        protected override bool register => true;
+
+        public override EventHook GetHook(GraphReference reference) => new EventHook(Hook, reference.gameObject);
+
+        protected override void Definition()
+        {
+            base.Definition();
+            name = ValueInput<string>(nameof(name), string.Empty);
+            for (int i = 0; i < argumentCount; i++)
+            {
+                argumentPorts.Add(ValueOutput<object>("argument_" + i));
+            }
+        }
+
+        protected override bool ShouldTrigger(Flow flow, CustomEventArgs args) => args.name == flow.GetValue<string>(name);
+
+        // An event with fewer arguments than outputs leaves the rest null.
+        protected override void AssignArguments(Flow flow, CustomEventArgs args)
+        {
+            for (int i = 0; i < argumentPorts.Count; i++)
+            {
+                flow.SetValue(argumentPorts[i], i < args.arguments.Length ? args.arguments[i] : null);
+            }
+        }
 
         /// <summary>
         /// Raises the named custom event on the target through the event bus.

@@ -1,6 +1,7 @@
 // Stand-in only, no engine counterpart: plays the engine's player loop for a host (the example,
 // the tests). Each Step is one frame: the clock moves, then Start, Update, coroutines and
 // LateUpdate run on the active, enabled behaviours of the scene.
+using System.Collections.Generic;
 using System.Linq;
 using Unity.VisualScripting;
 
@@ -8,6 +9,12 @@ namespace UnityEngine
 {
     public static class EngineLoop
     {
+        /// <summary>
+        /// Engine-side work that reports on the next frame, after Update (the Addressables
+        /// operations' Completed handlers); what it queues meanwhile runs in the same frame.
+        /// </summary>
+        internal static readonly Queue<System.Action> NextFrame = new Queue<System.Action>();
+
         /// <summary>
         /// Runs one frame that lasts the given number of unscaled seconds.
         /// </summary>
@@ -29,6 +36,7 @@ namespace UnityEngine
             {
                 if (b.isActiveAndEnabled && b.Started) b.Invoke("Update");
             }
+            while (NextFrame.Count > 0) NextFrame.Dequeue()();
             foreach (var b in behaviours.OfType<MonoBehaviour>())
             {
                 if (b.isActiveAndEnabled) b.ResumeCoroutines();
@@ -61,6 +69,7 @@ namespace UnityEngine
             Time.timeScale = 1f;
             Time.frameCount = 0;
             EventBus.Clear();
+            NextFrame.Clear();
         }
     }
 }
