@@ -5,7 +5,7 @@ using UnityEngine;
 
 [UnitCategory("TextMeshPro")]
 [UnitTitle("Do Text With Append")]
-public class DoTextWithAppend : Unit
+public class DoTextWithAppend : Unit, IGraphElementWithData
 {
     [DoNotSerialize] public ControlInput inputTrigger;
     [DoNotSerialize] public ControlInput skipTrigger;
@@ -21,17 +21,25 @@ public class DoTextWithAppend : Unit
     [DoNotSerialize] public ValueOutput updatedTextOut;
 
     /// <summary>
-    /// Holds the state of the latest run only. A new In call replaces it, so runs that overlap on
-    /// one node share these fields.
+    /// Holds the state of the latest run of each graph instance. A new In call replaces it, so runs
+    /// that overlap on one object share these fields, and each object running the graph has its own.
     /// </summary>
-    private Tween tween;
-    private string updatedText;
+    private class Data : IGraphElementData
+    {
+        public Tween tween;
+        public string updatedText;
 
-    // ✅ 本体（登録する）ターゲットを保存しておく
-    private TextMeshProUGUI currentTarget;
+        // ✅ 本体（登録する）ターゲットを保存しておく
+        public TextMeshProUGUI currentTarget;
 
-    // Succession経由でイベントに飛ばすための参照
-    private GraphReference currentReference;
+        // Succession経由でイベントに飛ばすための参照
+        public GraphReference currentReference;
+    }
+
+    public IGraphElementData CreateData()
+    {
+        return new Data();
+    }
 
     protected override void Definition()
     {
@@ -46,8 +54,8 @@ public class DoTextWithAppend : Unit
         newText = ValueInput("NewText", string.Empty);
         durationPerChar = ValueInput("CharTime", 0.05f);
 
-        tweenOut = ValueOutput("Tween", flow => tween);
-        updatedTextOut = ValueOutput("UpdatedText", flow => updatedText);
+        tweenOut = ValueOutput("Tween", flow => flow.stack.GetElementData<Data>(this).tween);
+        updatedTextOut = ValueOutput("UpdatedText", flow => flow.stack.GetElementData<Data>(this).updatedText);
 
         Succession(inputTrigger, outputTrigger);
         Succession(skipTrigger, outputTrigger);
@@ -58,19 +66,21 @@ public class DoTextWithAppend : Unit
 
     private ControlOutput DoAppendText(Flow flow)
     {
+        var data = flow.stack.GetElementData<Data>(this);
         // どのFlow文脈からここが呼ばれたかを保存（完了時にこのグラフを呼び戻す）
-        currentReference = flow.stack.ToReference();
+        data.currentReference = flow.stack.ToReference();
 
-        currentTarget = flow.GetValue<TextMeshProUGUI>(targetText);
+        data.currentTarget = flow.GetValue<TextMeshProUGUI>(targetText);
         var existing = flow.GetValue<string>(existingText);
         var appendThis = flow.GetValue<string>(newText);
         var charTime = flow.GetValue<float>(durationPerChar);
 
-        updatedText = existing + appendThis;
-        currentTarget.text = existing;
+        data.updatedText = existing + appendThis;
+        data.currentTarget.text = existing;
 
-        // Stops any earlier sequence on this node so two typewriters never write to the same text.
-        tween?.Kill();
+        // Stops any earlier sequence this object started on this node so two typewriters never write
+        // to the same text.
+        data.tween?.Kill();
 
         var seq = DOTween.Sequence();
         var buffer = existing;
@@ -81,9 +91,9 @@ public class DoTextWithAppend : Unit
             seq.AppendCallback(() =>
             {
                 buffer += captured;
-                if (currentTarget != null)
+                if (data.currentTarget != null)
                 {
-                    currentTarget.text = buffer;
+                    data.currentTarget.text = buffer;
                 }
             });
             seq.AppendInterval(charTime);
@@ -91,40 +101,41 @@ public class DoTextWithAppend : Unit
 
         seq.OnComplete(() =>
         {
-            if (currentTarget != null)
+            if (data.currentTarget != null)
             {
-                currentTarget.text = updatedText;
+                data.currentTarget.text = data.updatedText;
             }
             // The continuation is queued instead of invoked directly inside the tween callback.
             UnityMainThreadDispatcher.Enqueue(() =>
             {
                 // ★ ここが重要：Successionで繋いだ次ノードへ飛ばす
-                var reference = currentReference;
-                Flow.New(reference).Invoke(onCompleteTrigger);
+                var reference = data.currentReference;
+                Flow.New(reference).Run(onCompleteTrigger);
             });
         });
 
-        tween = seq;
+        data.tween = seq;
         return outputTrigger;
     }
 
     private ControlOutput DoSkipText(Flow flow)
     {
+        var data = flow.stack.GetElementData<Data>(this);
         // Does nothing unless a sequence is playing. Kill(false) skips the sequence's own
         // OnComplete, so OnComplete fires only once, from here.
-        if (tween != null && tween.IsActive() && tween.IsPlaying())
+        if (data.tween != null && data.tween.IsActive() && data.tween.IsPlaying())
         {
-            tween.Kill(false);
+            data.tween.Kill(false);
 
-            if (currentTarget != null)
+            if (data.currentTarget != null)
             {
-                currentTarget.text = updatedText;
+                data.currentTarget.text = data.updatedText;
             }
 
             UnityMainThreadDispatcher.Enqueue(() =>
             {
-                var reference = currentReference;
-                Flow.New(reference).Invoke(onCompleteTrigger);
+                var reference = data.currentReference;
+                Flow.New(reference).Run(onCompleteTrigger);
             });
         }
 

@@ -22,9 +22,9 @@ public class GetActiveSpineTrackIndices : Unit
     private List<int> GetActiveTrackIndices(Flow flow)
     {
         var obj = flow.GetValue<GameObject>(skeletonObject);
-        // The null-conditional operator skips Unity's destroyed-object check, so a destroyed
-        // GameObject can still reach GetComponent.
-        SkeletonAnimation animComponent = obj?.GetComponent<SkeletonAnimation>();
+        // The engine's null check also catches a destroyed GameObject, which the null-conditional
+        // operator would pass on to GetComponent.
+        SkeletonAnimation animComponent = obj != null ? obj.GetComponent<SkeletonAnimation>() : null;
         var result = new List<int>();
 
         if (animComponent?.AnimationState != null)

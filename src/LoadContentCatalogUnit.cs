@@ -50,6 +50,8 @@ public class LoadContentCatalogUnit : Unit
                         // The message is passed as the event argument so the graph can display it.
                         CustomEvent.Trigger(go, OnFailed, msg);
                     }
+                    // The loaded catalog stays registered; only the operation is freed.
+                    Addressables.Release(r);
                 };
             };
             // Exit fires immediately; success or failure arrives later through the custom events

@@ -10,11 +10,11 @@ using UnityEngine;
 [UnitTitle("Spine: Apply Translate Delta (World→ParentLocal)")]
 [UnitCategory("Spine/Follow")]
 [TypeIcon(typeof(SkeletonAnimation))]
-public class SpineApplyTranslateDeltaUnit : Unit
+public class SpineApplyTranslateDeltaUnit : Unit, IGraphElementWithData
 {
     /// <summary>
-    /// Follow state lives on the unit, so each node instance tracks one source across successive
-    /// triggers.
+    /// Follow state lives per graph instance, so each object running the graph tracks its own
+    /// source across successive triggers.
     /// </summary>
     private ControlInput enter;
     private ControlOutput exit;
@@ -32,12 +32,20 @@ public class SpineApplyTranslateDeltaUnit : Unit
     /// <summary>
     /// Cached between triggers; cleared when the target object changes.
     /// </summary>
-    private Skeleton _skeleton;
-    private Bone _source;
-    private Bone[] _targets;
-    private float _prevWX, _prevWY;
-    private bool _initialized;
-    private UnityEngine.Object _lastTargetRef;
+    private class Data : IGraphElementData
+    {
+        public Skeleton _skeleton;
+        public Bone _source;
+        public Bone[] _targets;
+        public float _prevWX, _prevWY;
+        public bool _initialized;
+        public UnityEngine.Object _lastTargetRef;
+    }
+
+    public IGraphElementData CreateData()
+    {
+        return new Data();
+    }
 
     protected override void Definition()
     {
@@ -53,6 +61,7 @@ public class SpineApplyTranslateDeltaUnit : Unit
 
         enter = ControlInput("enter", (flow) =>
         {
+            var data = flow.stack.GetElementData<Data>(this);
             var targetObj = flow.GetValue<UnityEngine.Object>(target);
             var sourceName = flow.GetValue<string>(sourceBoneName) ?? "";
             var tVal = flow.GetValue<object>(targetBoneNames);
@@ -63,16 +72,16 @@ public class SpineApplyTranslateDeltaUnit : Unit
 
             // A different target invalidates the cached skeleton and bones, and the next valid
             // trigger only records a baseline.
-            if (_lastTargetRef != targetObj)
+            if (data._lastTargetRef != targetObj)
             {
-                _lastTargetRef = targetObj;
-                _initialized = false;
-                _skeleton = ResolveSkeleton(targetObj);
-                _source = null;
-                _targets = null;
+                data._lastTargetRef = targetObj;
+                data._initialized = false;
+                data._skeleton = ResolveSkeleton(targetObj);
+                data._source = null;
+                data._targets = null;
             }
 
-            if (_skeleton == null)
+            if (data._skeleton == null)
             {
                 Debug.LogWarning("[SpineApplyTranslateDelta] Skeleton not found.");
                 return exit;
@@ -80,46 +89,46 @@ public class SpineApplyTranslateDeltaUnit : Unit
 
             // Bones are looked up once and reused until reinit, so changed bone names take effect
             // only with forceReinit or a new target.
-            if (_source == null || reinit)
+            if (data._source == null || reinit)
             {
-                _source = _skeleton.FindBone(sourceName);
-                if (_source == null)
+                data._source = data._skeleton.FindBone(sourceName);
+                if (data._source == null)
                 {
                     Debug.LogWarning("[SpineApplyTranslateDelta] Source bone not found: " + sourceName);
-                    _initialized = false;
+                    data._initialized = false;
                     return exit;
                 }
             }
 
-            if (_targets == null || reinit)
+            if (data._targets == null || reinit)
             {
                 var names = CoerceToStringArray(tVal);
                 // Unfound target names stay as null entries and are skipped later.
-                _targets = new Bone[(names != null) ? names.Length : 0];
-                for (int i = 0; i < _targets.Length; i++)
-                    _targets[i] = _skeleton.FindBone(names[i]);
+                data._targets = new Bone[(names != null) ? names.Length : 0];
+                for (int i = 0; i < data._targets.Length; i++)
+                    data._targets[i] = data._skeleton.FindBone(names[i]);
             }
 
             // The first trigger only records the source position; movement is applied from the
             // second trigger on.
-            if (reinit || !_initialized)
+            if (reinit || !data._initialized)
             {
-                _prevWX = _source.WorldX;
-                _prevWY = _source.WorldY;
-                _initialized = true;
+                data._prevWX = data._source.WorldX;
+                data._prevWY = data._source.WorldY;
+                data._initialized = true;
                 return exit;
             }
 
-            float curWX = _source.WorldX;
-            float curWY = _source.WorldY;
+            float curWX = data._source.WorldX;
+            float curWY = data._source.WorldY;
 
             // Delta is the source's world movement since the previous trigger, e.g. from (2,3) to
             // (5,3) gives (3,0).
-            float dworldX = curWX - _prevWX;
-            float dworldY = curWY - _prevWY;
+            float dworldX = curWX - data._prevWX;
+            float dworldY = curWY - data._prevWY;
 
-            _prevWX = curWX;
-            _prevWY = curWY;
+            data._prevWX = curWX;
+            data._prevWY = curWY;
 
             if (!eX) dworldX = 0f;
             if (!eY) dworldY = 0f;
@@ -130,16 +139,16 @@ public class SpineApplyTranslateDeltaUnit : Unit
                 dworldY *= b;
             }
 
-            if (_targets != null && (dworldX != 0f || dworldY != 0f))
+            if (data._targets != null && (dworldX != 0f || dworldY != 0f))
             {
-                for (int i = 0; i < _targets.Length; i++)
+                for (int i = 0; i < data._targets.Length; i++)
                 {
-                    Bone bone = _targets[i];
+                    Bone bone = data._targets[i];
                     if (bone == null) continue;
 
                     // Bone X/Y are relative to the parent, so the world delta is converted in the
                     // parent's space; scale or rotation on the parent changes the local step.
-                    Bone parent = bone.Parent ?? _skeleton.RootBone;
+                    Bone parent = bone.Parent ?? data._skeleton.RootBone;
 
                     float refWorldX = parent.WorldX;
                     float refWorldY = parent.WorldY;
@@ -160,7 +169,7 @@ public class SpineApplyTranslateDeltaUnit : Unit
             }
 
             // 等价兼容刷新
-            UpdateWorldTransformCompat(_skeleton);
+            UpdateWorldTransformCompat(data._skeleton);
             return exit;
         });
 

@@ -5,7 +5,7 @@ using Spine;
 
 [UnitTitle("Spine Loop Start Detector")]
 [UnitCategory("Spine/Trigger")]
-public class SpineLoopStartDetector : Unit
+public class SpineLoopStartDetector : Unit, IGraphElementWithData
 {
     [DoNotSerialize] public ControlInput inputTrigger;
     [DoNotSerialize] public ControlOutput loopStart;
@@ -13,11 +13,10 @@ public class SpineLoopStartDetector : Unit
     [DoNotSerialize] public ValueInput skeletonAnimation;
     [DoNotSerialize] public ValueInput trackIndex;
 
-    /// <summary>
-    /// State lives on the unit instance, so every flow through this node shares one lastTime.
-    /// </summary>
-    private float lastTime = 0f;
-    private bool looped = false;
+    public IGraphElementData CreateData()
+    {
+        return new Data();
+    }
 
     protected override void Definition()
     {
@@ -26,6 +25,9 @@ public class SpineLoopStartDetector : Unit
 
         inputTrigger = ControlInput("In", (flow) =>
         {
+            // State lives per graph instance, so each object running the graph keeps its own
+            // lastTime and latch.
+            var data = flow.stack.GetElementData<Data>(this);
             var skeleton = flow.GetValue<SkeletonAnimation>(skeletonAnimation);
             int track = flow.GetValue<int>(trackIndex);
 
@@ -43,20 +45,20 @@ public class SpineLoopStartDetector : Unit
             // Example: duration 2, lastTime 1.9, currentTime 2.1 gives floors 0 and 1, so a loop
             // is detected; a restarted entry shows as time going backwards.
             bool hasLooped =
-                currentTime < lastTime || // 시간이 리셋됨
-                Mathf.FloorToInt(currentTime / duration) > Mathf.FloorToInt(lastTime / duration); // 루프 감지
+                currentTime < data.lastTime || // 시간이 리셋됨
+                Mathf.FloorToInt(currentTime / duration) > Mathf.FloorToInt(data.lastTime / duration); // 루프 감지
 
-            lastTime = currentTime;
+            data.lastTime = currentTime;
 
             // Blocks a second fire until a pulse without a wrap clears the latch.
-            if (hasLooped && !looped)
+            if (hasLooped && !data.looped)
             {
-                looped = true;
+                data.looped = true;
                 return loopStart;
             }
             else if (!hasLooped)
             {
-                looped = false;
+                data.looped = false;
             }
 
             return null;
@@ -64,5 +66,11 @@ public class SpineLoopStartDetector : Unit
 
         loopStart = ControlOutput("OnLoopStart");
         Succession(inputTrigger, loopStart);
+    }
+
+    private class Data : IGraphElementData
+    {
+        public float lastTime;
+        public bool looped;
     }
 }

@@ -95,7 +95,7 @@ public class SpineSoftClearTrackUnit : Unit
 /// </summary>
 [UnitTitle("Spine Animation Interval Trigger")]
 [UnitCategory("Spine/Trigger")]
-public class SpineAnimationIntervalTriggerUnit : Unit
+public class SpineAnimationIntervalTriggerUnit : Unit, IGraphElementWithData
 {
     [DoNotSerialize] 
     public ValueInput skeletonAnimation;
@@ -115,12 +115,10 @@ public class SpineAnimationIntervalTriggerUnit : Unit
     [DoNotSerialize]
     public ValueOutput isIntervalElapsed; // 是否已过指定间隔
 
-    /// <summary>
-    /// The timer belongs to the node instance, not to each flow, so every graph using this node
-    /// shares it.
-    /// </summary>
-    private float elapsedTime = 0f;
-    private bool intervalPassed = false;
+    public IGraphElementData CreateData()
+    {
+        return new Data();
+    }
 
     protected override void Definition()
     {
@@ -130,6 +128,8 @@ public class SpineAnimationIntervalTriggerUnit : Unit
 
         inputTrigger = ControlInput("In", (flow) =>
         {
+            // The timer is per graph instance, so each object running the graph counts its own time.
+            var data = flow.stack.GetElementData<Data>(this);
             SkeletonAnimation skeleton = flow.GetValue<SkeletonAnimation>(skeletonAnimation);
             int track = flow.GetValue<int>(trackIndex);
             float interval = flow.GetValue<float>(this.interval);
@@ -137,7 +137,7 @@ public class SpineAnimationIntervalTriggerUnit : Unit
             // 空参考检查
             if (skeleton == null || skeleton.AnimationState == null)
             {
-                intervalPassed = false;
+                data.intervalPassed = false;
                 return null;
             }
 
@@ -146,24 +146,24 @@ public class SpineAnimationIntervalTriggerUnit : Unit
             // counted carries over when an entry returns.
             if (current == null)
             {
-                intervalPassed = false;
+                data.intervalPassed = false;
                 return null;
             }
 
             // 累计时间
-            elapsedTime += Time.deltaTime;
+            data.elapsedTime += Time.deltaTime;
 
             // 检查是否超过间隔
-            if (elapsedTime >= interval)
+            if (data.elapsedTime >= interval)
             {
                 // Resetting to 0 drops any overshoot. With interval 1 and 1.02 accumulated, the
                 // extra 0.02 is lost.
-                elapsedTime = 0f; // 重置计时器
-                intervalPassed = true;
+                data.elapsedTime = 0f; // 重置计时器
+                data.intervalPassed = true;
                 return outputTrigger;
             }
 
-            intervalPassed = false;
+            data.intervalPassed = false;
             return null;
         });
 
@@ -171,10 +171,16 @@ public class SpineAnimationIntervalTriggerUnit : Unit
 
         isIntervalElapsed = ValueOutput<bool>("IntervalPassed", (flow) =>
         {
-            return intervalPassed;
+            return flow.stack.GetElementData<Data>(this).intervalPassed;
         });
 
         Succession(inputTrigger, outputTrigger);
+    }
+
+    private class Data : IGraphElementData
+    {
+        public float elapsedTime;
+        public bool intervalPassed;
     }
 }
 
@@ -192,14 +198,14 @@ public class SpineAnimationLoopCountUnit : Unit
         trackIndex = ValueInput<int>("TrackIndex", 0);
         
         // Complete loops so far, computed as TrackTime divided by AnimationEnd and floored. For
-        // example, 2.5 / 1.0 gives 2.
+        // example, 2.5 / 1.0 gives 2. An animation that ends at 0, such as the empty one, has none.
         loopCount = ValueOutput<int>("LoopCount", (flow) =>
         {
             SkeletonAnimation skeleton = flow.GetValue<SkeletonAnimation>(skeletonAnimation);
             int track = flow.GetValue<int>(trackIndex);
             
             TrackEntry current = skeleton.AnimationState.GetCurrent(track);
-            if (current != null)
+            if (current != null && current.AnimationEnd > 0f)
             {
                 return Mathf.FloorToInt(current.TrackTime / current.AnimationEnd);
             }
@@ -212,7 +218,7 @@ public class SpineAnimationLoopCountUnit : Unit
 /// Compares the track time with its value from the previous call to fire LoopEnded when time goes
 /// backwards, or LoopStarted when a new multiple of Duration is crossed.
 /// </summary>
-public class SpineAnimationLoopDetectorUnit : Unit
+public class SpineAnimationLoopDetectorUnit : Unit, IGraphElementWithData
 {
     [DoNotSerialize]
     public ValueInput skeletonAnimation;
@@ -235,10 +241,10 @@ public class SpineAnimationLoopDetectorUnit : Unit
     [DoNotSerialize]
     public ControlOutput resetDone;    // 重置完成输出
 
-    /// <summary>
-    /// One stored value per node instance, shared by every flow that triggers it.
-    /// </summary>
-    private float previousTrackTime = 0f;
+    public IGraphElementData CreateData()
+    {
+        return new Data();
+    }
 
     protected override void Definition()
     {
@@ -247,6 +253,9 @@ public class SpineAnimationLoopDetectorUnit : Unit
 
         inputTrigger = ControlInput("In", (flow) =>
         {
+            // One stored time per graph instance, so each object running the graph compares with
+            // its own previous call.
+            var data = flow.stack.GetElementData<Data>(this);
             SkeletonAnimation skeleton = flow.GetValue<SkeletonAnimation>(skeletonAnimation);
             int track = flow.GetValue<int>(trackIndex);
 
@@ -258,7 +267,7 @@ public class SpineAnimationLoopDetectorUnit : Unit
             TrackEntry current = skeleton.AnimationState.GetCurrent(track);
             if (current == null || current.Animation == null)
             {
-                previousTrackTime = 0f;
+                data.previousTrackTime = 0f;
                 return null;
             }
 
@@ -267,17 +276,18 @@ public class SpineAnimationLoopDetectorUnit : Unit
             ControlOutput result = null;
 
             // 检测循环开始或结束
-            if (currentTrackTime < previousTrackTime)
+            // An animation that lasts 0, such as the empty one, has no loops to start.
+            if (currentTrackTime < data.previousTrackTime)
             {
                 result = loopEnded;
             }
-            else if (Mathf.FloorToInt(currentTrackTime / currentAnimationDuration) > 
-                     Mathf.FloorToInt(previousTrackTime / currentAnimationDuration))
+            else if (currentAnimationDuration > 0f && Mathf.FloorToInt(currentTrackTime / currentAnimationDuration) > 
+                     Mathf.FloorToInt(data.previousTrackTime / currentAnimationDuration))
             {
                 result = loopStarted;
             }
 
-            previousTrackTime = currentTrackTime;
+            data.previousTrackTime = currentTrackTime;
             return result;
         });
 
@@ -286,7 +296,7 @@ public class SpineAnimationLoopDetectorUnit : Unit
         {
             // Only the history is cleared. The next In call compares against 0 and so reports no
             // LoopEnded.
-            previousTrackTime = 0f; // 仅重置历史状态
+            flow.stack.GetElementData<Data>(this).previousTrackTime = 0f; // 仅重置历史状态
             return resetDone;
         });
 
@@ -297,6 +307,11 @@ public class SpineAnimationLoopDetectorUnit : Unit
         Succession(inputTrigger, loopStarted);
         Succession(inputTrigger, loopEnded);
         Succession(resetTrigger, resetDone);
+    }
+
+    private class Data : IGraphElementData
+    {
+        public float previousTrackTime;
     }
 }
 

@@ -38,6 +38,12 @@ public abstract class SceneTest : IDisposable
     protected static Flow Graph(params Unit[] units) => Graph(new GameObject("Graph"), units);
 
     /// <summary>
+    /// Returns a flow through the same graph on another object, as when two objects use one graph
+    /// asset and so share its units.
+    /// </summary>
+    protected static Flow SameGraph(Flow flow, GameObject owner) => Flow.New(GraphReference.New(flow.stack.ToReference().graph, owner));
+
+    /// <summary>
     /// Sets the inputs' values by port key, as values typed into the graph editor.
     /// </summary>
     protected static void Inputs(Unit unit, params (string key, object value)[] values)

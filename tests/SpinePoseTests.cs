@@ -85,6 +85,23 @@ public class SpinePoseTests : SpineTest
         flow.Run(enter);
         Assert.Equal(before.WorldX + 10f, aura.WorldX, 3);
         Assert.Equal(before.WorldY, aura.WorldY, 3);
+
+        // Another object running the same graph follows its own hip, though the hero's pulse
+        // comes between its two.
+        var other = Hero();
+        other.AnimationState.SetAnimation(0, "attack", false);
+        var otherAura = other.Skeleton.FindBone("aura");
+        var otherFlow = SameGraph(flow, other.gameObject);
+        Inputs(unit, ("target", other), ("blend", 1f), ("enableY", true));
+        otherFlow.Run(enter);
+        EngineLoop.Step(0.25f);
+        Inputs(unit, ("target", hero));
+        flow.Run(enter);
+        before = (otherAura.WorldX, otherAura.WorldY);
+        Inputs(unit, ("target", other));
+        otherFlow.Run(enter);
+        Assert.Equal(before.WorldX + 20f, otherAura.WorldX, 3);
+        Assert.Equal(before.WorldY + 5f, otherAura.WorldY, 3);
     }
 
     [Fact]

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Unity.VisualScripting;
 using UnityEngine;
 using Xunit;
 
@@ -7,6 +8,33 @@ using Xunit;
 /// </summary>
 public class SpineTriggersTests : SpineTest
 {
+    /// <summary>
+    /// Pulses the node's In on two objects that share its graph, each with its own hero: the hero
+    /// idles and pulses at 0.75 s, then the other starts idling and each pulses 0.5 s later. Returns
+    /// what the other and then the hero fired on that last pulse.
+    /// </summary>
+    private static string[] PulseTwoObjectsOneGraph(Unit unit)
+    {
+        var hero = Hero();
+        var other = Hero();
+        hero.AnimationState.SetAnimation(0, "idle", true);
+        var flow = Graph(hero.gameObject, unit);
+        var otherFlow = SameGraph(flow, other.gameObject);
+        var input = unit.controlInputs["In"];
+        Inputs(unit, ("SkeletonAnimation", hero));
+        EngineLoop.Step(0.75f);
+        Assert.Null(Pulse(flow, input));
+
+        other.AnimationState.SetAnimation(0, "idle", true);
+        EngineLoop.Step(0.5f);
+        var seen = new string[2];
+        Inputs(unit, ("SkeletonAnimation", other));
+        seen[0] = Pulse(otherFlow, input);
+        Inputs(unit, ("SkeletonAnimation", hero));
+        seen[1] = Pulse(flow, input);
+        return seen;
+    }
+
     [Fact]
     public void IntervalTriggerFiresOncePerIntervalWhileTheTrackPlays()
     {
@@ -32,6 +60,9 @@ public class SpineTriggersTests : SpineTest
             Assert.Null(Pulse(flow, unit.inputTrigger));
         }
         Assert.False(flow.GetValue<bool>(unit.isIntervalElapsed));
+
+        // Each object running the graph counts its own time: 0.5 s for the other, 1.25 s for the hero.
+        Assert.Equal(new[] { null, "Out" }, PulseTwoObjectsOneGraph(new SpineAnimationIntervalTriggerUnit()));
     }
 
     [Fact]
@@ -46,6 +77,11 @@ public class SpineTriggersTests : SpineTest
         EngineLoop.Run(2.5f, 0.25f);
         Assert.Equal(2, flow.GetValue<int>(unit.loopCount));
         Inputs(unit, ("TrackIndex", 1));
+        Assert.Equal(0, flow.GetValue<int>(unit.loopCount));
+
+        // The empty animation ends at 0, and a track fading out on it has played no loops.
+        hero.AnimationState.SetEmptyAnimation(1, 1f);
+        EngineLoop.Step(0.25f);
         Assert.Equal(0, flow.GetValue<int>(unit.loopCount));
     }
 
@@ -69,6 +105,15 @@ public class SpineTriggersTests : SpineTest
         hero.AnimationState.SetAnimation(0, "idle", true);
         Assert.Equal("LoopEnded", Pulse(flow, unit.inputTrigger));
         Assert.Equal("ResetDone", Pulse(flow, unit.resetTrigger));
+
+        // The empty animation ends at 0, so fading out on it starts no loop.
+        hero.AnimationState.SetEmptyAnimation(0, 1f);
+        EngineLoop.Step(0.25f);
+        Assert.Null(Pulse(flow, unit.inputTrigger));
+
+        // Each object running the graph compares with its own last time, so the other's 0.5 s is
+        // no restart and the hero's 1.25 s is a new loop.
+        Assert.Equal(new[] { null, "LoopStarted" }, PulseTwoObjectsOneGraph(new SpineAnimationLoopDetectorUnit()));
     }
 
     [Fact]
@@ -93,6 +138,9 @@ public class SpineTriggersTests : SpineTest
         idle.Loop = false;
         EngineLoop.Step(1f);
         Assert.Null(Pulse(flow, unit.inputTrigger));
+
+        // Each object running the graph keeps its own last time and latch.
+        Assert.Equal(new[] { null, "OnLoopStart" }, PulseTwoObjectsOneGraph(new SpineLoopStartDetector()));
     }
 
     [Fact]

@@ -131,6 +131,16 @@ public class TextAndUiTests : SceneTest
         Assert.Equal(0, next.count);
         EngineLoop.Run(1f, 0.25f);
         Assert.Equal(1, next.count);
+
+        // Two objects running the same graph type at the same time; neither stops the other.
+        var otherTmp = Text();
+        var other = SameGraph(flow, otherTmp.gameObject);
+        flow.Run(unit.inputTrigger);
+        Inputs(unit, ("Target", otherTmp));
+        other.Run(unit.inputTrigger);
+        EngineLoop.Run(2f, 0.25f);
+        Assert.Equal(("Hi abc", "Hi abc"), (tmp.text, otherTmp.text));
+        Assert.Equal(3, next.count);
     }
 
     [Fact]

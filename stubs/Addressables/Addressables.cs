@@ -37,6 +37,14 @@ namespace UnityEngine.AddressableAssets
         }
 
         /// <summary>
+        /// The stand-in's operations hold nothing once they have reported, so there is nothing to
+        /// free.
+        /// </summary>
+        public static void Release(AsyncOperationHandle handle)
+        {
+        }
+
+        /// <summary>
         /// Named only by the generated AOT stubs. There is one scene here and nothing loads
         /// another, so the handle carries nothing.
         /// </summary>

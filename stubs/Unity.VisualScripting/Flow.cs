@@ -55,6 +55,12 @@ namespace Unity.VisualScripting
         }
 
         /// <summary>
+        /// Runs a new flow from an output and ends it. The stand-in pools no flows, so ending one
+        /// releases nothing.
+        /// </summary>
+        public void Run(ControlOutput output) => Invoke(output);
+
+        /// <summary>
         /// Continues the flow from an output, as a unit does when it fires one later.
         /// </summary>
         public void Invoke(ControlOutput output)
