@@ -36,7 +36,7 @@ public class AspectRatioFitter16by9 : MonoBehaviour
     {
         if (cam == null) return;
 
-        float windowAspect = (float)Screen.width / (float)Screen.height;
+        float windowAspect = (float)Screen.width / Screen.height;
         float scaleHeight = windowAspect / targetAspect;
 
         Rect rect = cam.rect;

@@ -109,8 +109,7 @@ public class DoTextWithAppend : Unit, IGraphElementWithData
             UnityMainThreadDispatcher.Enqueue(() =>
             {
                 // ★ ここが重要：Successionで繋いだ次ノードへ飛ばす
-                var reference = data.currentReference;
-                Flow.New(reference).Run(onCompleteTrigger);
+                Flow.New(data.currentReference).Run(onCompleteTrigger);
             });
         });
 
@@ -134,8 +133,7 @@ public class DoTextWithAppend : Unit, IGraphElementWithData
 
             UnityMainThreadDispatcher.Enqueue(() =>
             {
-                var reference = data.currentReference;
-                Flow.New(reference).Run(onCompleteTrigger);
+                Flow.New(data.currentReference).Run(onCompleteTrigger);
             });
         }
 

@@ -34,12 +34,12 @@ public class SpineApplyTranslateDeltaUnit : Unit, IGraphElementWithData
     /// </summary>
     private class Data : IGraphElementData
     {
-        public Skeleton _skeleton;
-        public Bone _source;
-        public Bone[] _targets;
-        public float _prevWX, _prevWY;
-        public bool _initialized;
-        public UnityEngine.Object _lastTargetRef;
+        public Skeleton skeleton;
+        public Bone source;
+        public Bone[] targets;
+        public float prevWX, prevWY;
+        public bool initialized;
+        public UnityEngine.Object lastTargetRef;
     }
 
     public IGraphElementData CreateData()
@@ -72,16 +72,16 @@ public class SpineApplyTranslateDeltaUnit : Unit, IGraphElementWithData
 
             // A different target invalidates the cached skeleton and bones, and the next valid
             // trigger only records a baseline.
-            if (data._lastTargetRef != targetObj)
+            if (data.lastTargetRef != targetObj)
             {
-                data._lastTargetRef = targetObj;
-                data._initialized = false;
-                data._skeleton = ResolveSkeleton(targetObj);
-                data._source = null;
-                data._targets = null;
+                data.lastTargetRef = targetObj;
+                data.initialized = false;
+                data.skeleton = ResolveSkeleton(targetObj);
+                data.source = null;
+                data.targets = null;
             }
 
-            if (data._skeleton == null)
+            if (data.skeleton == null)
             {
                 Debug.LogWarning("[SpineApplyTranslateDelta] Skeleton not found.");
                 return exit;
@@ -89,46 +89,46 @@ public class SpineApplyTranslateDeltaUnit : Unit, IGraphElementWithData
 
             // Bones are looked up once and reused until reinit, so changed bone names take effect
             // only with forceReinit or a new target.
-            if (data._source == null || reinit)
+            if (data.source == null || reinit)
             {
-                data._source = data._skeleton.FindBone(sourceName);
-                if (data._source == null)
+                data.source = data.skeleton.FindBone(sourceName);
+                if (data.source == null)
                 {
                     Debug.LogWarning("[SpineApplyTranslateDelta] Source bone not found: " + sourceName);
-                    data._initialized = false;
+                    data.initialized = false;
                     return exit;
                 }
             }
 
-            if (data._targets == null || reinit)
+            if (data.targets == null || reinit)
             {
                 var names = CoerceToStringArray(tVal);
                 // Unfound target names stay as null entries and are skipped later.
-                data._targets = new Bone[(names != null) ? names.Length : 0];
-                for (int i = 0; i < data._targets.Length; i++)
-                    data._targets[i] = data._skeleton.FindBone(names[i]);
+                data.targets = new Bone[(names != null) ? names.Length : 0];
+                for (int i = 0; i < data.targets.Length; i++)
+                    data.targets[i] = data.skeleton.FindBone(names[i]);
             }
 
             // The first trigger only records the source position; movement is applied from the
             // second trigger on.
-            if (reinit || !data._initialized)
+            if (reinit || !data.initialized)
             {
-                data._prevWX = data._source.WorldX;
-                data._prevWY = data._source.WorldY;
-                data._initialized = true;
+                data.prevWX = data.source.WorldX;
+                data.prevWY = data.source.WorldY;
+                data.initialized = true;
                 return exit;
             }
 
-            float curWX = data._source.WorldX;
-            float curWY = data._source.WorldY;
+            float curWX = data.source.WorldX;
+            float curWY = data.source.WorldY;
 
             // Delta is the source's world movement since the previous trigger, e.g. from (2,3) to
             // (5,3) gives (3,0).
-            float dworldX = curWX - data._prevWX;
-            float dworldY = curWY - data._prevWY;
+            float dworldX = curWX - data.prevWX;
+            float dworldY = curWY - data.prevWY;
 
-            data._prevWX = curWX;
-            data._prevWY = curWY;
+            data.prevWX = curWX;
+            data.prevWY = curWY;
 
             if (!eX) dworldX = 0f;
             if (!eY) dworldY = 0f;
@@ -139,16 +139,16 @@ public class SpineApplyTranslateDeltaUnit : Unit, IGraphElementWithData
                 dworldY *= b;
             }
 
-            if (data._targets != null && (dworldX != 0f || dworldY != 0f))
+            if (data.targets != null && (dworldX != 0f || dworldY != 0f))
             {
-                for (int i = 0; i < data._targets.Length; i++)
+                for (int i = 0; i < data.targets.Length; i++)
                 {
-                    Bone bone = data._targets[i];
+                    Bone bone = data.targets[i];
                     if (bone == null) continue;
 
                     // Bone X/Y are relative to the parent, so the world delta is converted in the
                     // parent's space; scale or rotation on the parent changes the local step.
-                    Bone parent = bone.Parent ?? data._skeleton.RootBone;
+                    Bone parent = bone.Parent ?? data.skeleton.RootBone;
 
                     float refWorldX = parent.WorldX;
                     float refWorldY = parent.WorldY;
@@ -169,7 +169,7 @@ public class SpineApplyTranslateDeltaUnit : Unit, IGraphElementWithData
             }
 
             // 等价兼容刷新
-            UpdateWorldTransformCompat(data._skeleton);
+            UpdateWorldTransformCompat(data.skeleton);
             return exit;
         });
 
