@@ -26,7 +26,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // conversion yields false for null and for an object that has been destroyed, so here
             // it gives false. The result is not read, which is why warning CS0219 is disabled for
             // the whole file.
-            bool currentOp = (bool)arg;
+            bool result = (bool)arg;
             {
                 // Constructing the invoker with concrete type arguments makes the native compiler
                 // generate code for StaticFunctionInvoker<UnityEngine.Object, bool>. A native
@@ -35,11 +35,11 @@ namespace Unity.VisualScripting.Generated.Aot
                 // UnityEngine.Object, not Cloth, because the truth operator is declared on
                 // UnityEngine.Object and inherited. Every stub here that uses UnityEngine.Object
                 // therefore asks for this same instantiation.
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
                 // Both call shapes are written out so that neither is missing from the native
                 // build. A graph may reach the invoker through either form.
-                handler.Invoke(null, arg);
-                handler.Invoke(null);
+                invoker.Invoke(null, arg);
+                invoker.Invoke(null);
             }
         }
 
@@ -52,15 +52,15 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
             // Unity's == on UnityEngine.Object also treats a destroyed object as equal to null.
-            // For the two null defaults here, currentOp is true.
-            bool currentOp = arg1 == arg2;
+            // For the two null defaults here, result is true.
+            bool result = arg1 == arg2;
             {
                 // Two operands plus a bool result form a three-argument instantiation. It is
                 // distinct from the two-argument one used by the truth operator, so it needs its
                 // own reference.
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg1, arg2);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg1, arg2);
+                invoker.Invoke(null);
             }
         }
 
@@ -71,11 +71,11 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg2 = default(UnityEngine.Object);
             // != is a separate operator method even though it is the negation of ==, so it needs
             // its own reference. For two nulls it yields false.
-            bool currentOp = arg1 != arg2;
+            bool result = arg1 != arg2;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg1, arg2);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg1, arg2);
+                invoker.Invoke(null);
             }
         }
 
@@ -88,11 +88,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_SpriteRenderer_op_Implicit()
         {
             var arg = default(UnityEngine.Object);
-            bool currentOp = (bool)arg;
+            bool result = (bool)arg;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg);
+                invoker.Invoke(null);
             }
         }
 
@@ -101,11 +101,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            bool currentOp = arg1 == arg2;
+            bool result = arg1 == arg2;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg1, arg2);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg1, arg2);
+                invoker.Invoke(null);
             }
         }
 
@@ -114,11 +114,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            bool currentOp = arg1 != arg2;
+            bool result = arg1 != arg2;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg1, arg2);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg1, arg2);
+                invoker.Invoke(null);
             }
         }
 
@@ -128,11 +128,11 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg = default(UnityEngine.Object);
             // The cast again binds to UnityEngine.Object's bool conversion, because Sprite
             // inherits it rather than declaring one.
-            bool currentOp = (bool)arg;
+            bool result = (bool)arg;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg);
+                invoker.Invoke(null);
             }
         }
 
@@ -141,11 +141,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            bool currentOp = arg1 == arg2;
+            bool result = arg1 == arg2;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg1, arg2);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg1, arg2);
+                invoker.Invoke(null);
             }
         }
 
@@ -154,11 +154,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            bool currentOp = arg1 != arg2;
+            bool result = arg1 != arg2;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg1, arg2);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg1, arg2);
+                invoker.Invoke(null);
             }
         }
 
@@ -166,11 +166,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Camera_op_Implicit()
         {
             var arg = default(UnityEngine.Object);
-            bool currentOp = (bool)arg;
+            bool result = (bool)arg;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg);
+                invoker.Invoke(null);
             }
         }
 
@@ -179,11 +179,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            bool currentOp = arg1 == arg2;
+            bool result = arg1 == arg2;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg1, arg2);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg1, arg2);
+                invoker.Invoke(null);
             }
         }
 
@@ -192,11 +192,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            bool currentOp = arg1 != arg2;
+            bool result = arg1 != arg2;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg1, arg2);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg1, arg2);
+                invoker.Invoke(null);
             }
         }
 
@@ -204,11 +204,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_FlareLayer_op_Implicit()
         {
             var arg = default(UnityEngine.Object);
-            bool currentOp = (bool)arg;
+            bool result = (bool)arg;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg);
+                invoker.Invoke(null);
             }
         }
 
@@ -217,11 +217,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            bool currentOp = arg1 == arg2;
+            bool result = arg1 == arg2;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg1, arg2);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg1, arg2);
+                invoker.Invoke(null);
             }
         }
 
@@ -230,11 +230,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            bool currentOp = arg1 != arg2;
+            bool result = arg1 != arg2;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg1, arg2);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg1, arg2);
+                invoker.Invoke(null);
             }
         }
 
@@ -242,11 +242,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_ReflectionProbe_op_Implicit()
         {
             var arg = default(UnityEngine.Object);
-            bool currentOp = (bool)arg;
+            bool result = (bool)arg;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg);
+                invoker.Invoke(null);
             }
         }
 
@@ -255,11 +255,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            bool currentOp = arg1 == arg2;
+            bool result = arg1 == arg2;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg1, arg2);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg1, arg2);
+                invoker.Invoke(null);
             }
         }
 
@@ -268,11 +268,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            bool currentOp = arg1 != arg2;
+            bool result = arg1 != arg2;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg1, arg2);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg1, arg2);
+                invoker.Invoke(null);
             }
         }
 
@@ -281,20 +281,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // Bounds is a struct that declares its own == and !=. So new Bounds() is a value with
             // zero centre and zero extents, never null. Two such defaults compare equal, making
-            // currentOp true here.
+            // result true here.
             var arg1 = new UnityEngine.Bounds();
             var arg2 = new UnityEngine.Bounds();
             // Unlike the UnityEngine.Object stubs, this comparison is between values, so no null
             // or destroyed case arises.
-            bool currentOp = arg1 == arg2;
+            bool result = arg1 == arg2;
             {
                 // A struct type argument produces a different instantiation from the
                 // UnityEngine.Object one, so Bounds needs its own reference to
                 // StaticFunctionInvoker<Bounds, Bounds, bool>. The UnityEngine.Object stubs do not
                 // cover it.
-                var handler = new StaticFunctionInvoker<UnityEngine.Bounds, UnityEngine.Bounds, bool>(null);
-                handler.Invoke(null, arg1, arg2);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Bounds, UnityEngine.Bounds, bool>(null);
+                invoker.Invoke(null, arg1, arg2);
+                invoker.Invoke(null);
             }
         }
 
@@ -306,11 +306,11 @@ namespace Unity.VisualScripting.Generated.Aot
             // For the same two zero Bounds, != yields false. Like Rect's, this operator is
             // declared on the struct itself, which is why the stub passes Bounds rather than
             // UnityEngine.Object.
-            bool currentOp = arg1 != arg2;
+            bool result = arg1 != arg2;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Bounds, UnityEngine.Bounds, bool>(null);
-                handler.Invoke(null, arg1, arg2);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Bounds, UnityEngine.Bounds, bool>(null);
+                invoker.Invoke(null, arg1, arg2);
+                invoker.Invoke(null);
             }
         }
 
@@ -321,13 +321,13 @@ namespace Unity.VisualScripting.Generated.Aot
             // so two defaults are equal and != yields false here.
             var arg1 = new UnityEngine.Rect();
             var arg2 = new UnityEngine.Rect();
-            bool currentOp = arg1 != arg2;
+            bool result = arg1 != arg2;
             {
                 // As with Bounds, the struct type argument makes its own instantiation, separate
                 // from the UnityEngine.Object stubs.
-                var handler = new StaticFunctionInvoker<UnityEngine.Rect, UnityEngine.Rect, bool>(null);
-                handler.Invoke(null, arg1, arg2);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Rect, UnityEngine.Rect, bool>(null);
+                invoker.Invoke(null, arg1, arg2);
+                invoker.Invoke(null);
             }
         }
 
@@ -337,11 +337,11 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg1 = new UnityEngine.Rect();
             var arg2 = new UnityEngine.Rect();
             // For the same two zero Rect values, == yields true.
-            bool currentOp = arg1 == arg2;
+            bool result = arg1 == arg2;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Rect, UnityEngine.Rect, bool>(null);
-                handler.Invoke(null, arg1, arg2);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Rect, UnityEngine.Rect, bool>(null);
+                invoker.Invoke(null, arg1, arg2);
+                invoker.Invoke(null);
             }
         }
 
@@ -349,11 +349,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_LightingSettings_op_Implicit()
         {
             var arg = default(UnityEngine.Object);
-            bool currentOp = (bool)arg;
+            bool result = (bool)arg;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg);
+                invoker.Invoke(null);
             }
         }
 
@@ -362,11 +362,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            bool currentOp = arg1 == arg2;
+            bool result = arg1 == arg2;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg1, arg2);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg1, arg2);
+                invoker.Invoke(null);
             }
         }
 
@@ -375,11 +375,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            bool currentOp = arg1 != arg2;
+            bool result = arg1 != arg2;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg1, arg2);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg1, arg2);
+                invoker.Invoke(null);
             }
         }
 
@@ -387,11 +387,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_BillboardAsset_op_Implicit()
         {
             var arg = default(UnityEngine.Object);
-            bool currentOp = (bool)arg;
+            bool result = (bool)arg;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg);
+                invoker.Invoke(null);
             }
         }
 
@@ -400,11 +400,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            bool currentOp = arg1 == arg2;
+            bool result = arg1 == arg2;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg1, arg2);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg1, arg2);
+                invoker.Invoke(null);
             }
         }
 
@@ -413,11 +413,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            bool currentOp = arg1 != arg2;
+            bool result = arg1 != arg2;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg1, arg2);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg1, arg2);
+                invoker.Invoke(null);
             }
         }
 
@@ -425,11 +425,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_BillboardRenderer_op_Implicit()
         {
             var arg = default(UnityEngine.Object);
-            bool currentOp = (bool)arg;
+            bool result = (bool)arg;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg);
+                invoker.Invoke(null);
             }
         }
 
@@ -438,11 +438,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            bool currentOp = arg1 == arg2;
+            bool result = arg1 == arg2;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg1, arg2);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg1, arg2);
+                invoker.Invoke(null);
             }
         }
 
@@ -451,11 +451,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            bool currentOp = arg1 != arg2;
+            bool result = arg1 != arg2;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg1, arg2);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg1, arg2);
+                invoker.Invoke(null);
             }
         }
 
@@ -463,11 +463,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_D3D12DeviceFilterLists_op_Implicit()
         {
             var arg = default(UnityEngine.Object);
-            bool currentOp = (bool)arg;
+            bool result = (bool)arg;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg);
+                invoker.Invoke(null);
             }
         }
 
@@ -476,11 +476,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            bool currentOp = arg1 == arg2;
+            bool result = arg1 == arg2;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg1, arg2);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg1, arg2);
+                invoker.Invoke(null);
             }
         }
 
@@ -489,11 +489,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            bool currentOp = arg1 != arg2;
+            bool result = arg1 != arg2;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg1, arg2);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg1, arg2);
+                invoker.Invoke(null);
             }
         }
 
@@ -501,11 +501,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_LightmapSettings_op_Implicit()
         {
             var arg = default(UnityEngine.Object);
-            bool currentOp = (bool)arg;
+            bool result = (bool)arg;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg);
+                invoker.Invoke(null);
             }
         }
 
@@ -514,11 +514,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            bool currentOp = arg1 == arg2;
+            bool result = arg1 == arg2;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg1, arg2);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg1, arg2);
+                invoker.Invoke(null);
             }
         }
 
@@ -527,11 +527,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            bool currentOp = arg1 != arg2;
+            bool result = arg1 != arg2;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg1, arg2);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg1, arg2);
+                invoker.Invoke(null);
             }
         }
 
@@ -539,11 +539,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_LightProbes_op_Implicit()
         {
             var arg = default(UnityEngine.Object);
-            bool currentOp = (bool)arg;
+            bool result = (bool)arg;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg);
+                invoker.Invoke(null);
             }
         }
 
@@ -552,11 +552,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            bool currentOp = arg1 == arg2;
+            bool result = arg1 == arg2;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg1, arg2);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg1, arg2);
+                invoker.Invoke(null);
             }
         }
 
@@ -565,11 +565,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            bool currentOp = arg1 != arg2;
+            bool result = arg1 != arg2;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg1, arg2);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg1, arg2);
+                invoker.Invoke(null);
             }
         }
 
@@ -577,11 +577,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_QualitySettings_op_Implicit()
         {
             var arg = default(UnityEngine.Object);
-            bool currentOp = (bool)arg;
+            bool result = (bool)arg;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg);
+                invoker.Invoke(null);
             }
         }
 
@@ -590,11 +590,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            bool currentOp = arg1 == arg2;
+            bool result = arg1 == arg2;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg1, arg2);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg1, arg2);
+                invoker.Invoke(null);
             }
         }
 
@@ -603,11 +603,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            bool currentOp = arg1 != arg2;
+            bool result = arg1 != arg2;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg1, arg2);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg1, arg2);
+                invoker.Invoke(null);
             }
         }
 
@@ -615,11 +615,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Mesh_op_Implicit()
         {
             var arg = default(UnityEngine.Object);
-            bool currentOp = (bool)arg;
+            bool result = (bool)arg;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg);
+                invoker.Invoke(null);
             }
         }
 
@@ -628,11 +628,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            bool currentOp = arg1 == arg2;
+            bool result = arg1 == arg2;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg1, arg2);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg1, arg2);
+                invoker.Invoke(null);
             }
         }
 
@@ -641,11 +641,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            bool currentOp = arg1 != arg2;
+            bool result = arg1 != arg2;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg1, arg2);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg1, arg2);
+                invoker.Invoke(null);
             }
         }
 
@@ -653,11 +653,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Renderer_op_Implicit()
         {
             var arg = default(UnityEngine.Object);
-            bool currentOp = (bool)arg;
+            bool result = (bool)arg;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg);
+                invoker.Invoke(null);
             }
         }
 
@@ -666,11 +666,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            bool currentOp = arg1 == arg2;
+            bool result = arg1 == arg2;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg1, arg2);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg1, arg2);
+                invoker.Invoke(null);
             }
         }
 
@@ -679,11 +679,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            bool currentOp = arg1 != arg2;
+            bool result = arg1 != arg2;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg1, arg2);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg1, arg2);
+                invoker.Invoke(null);
             }
         }
 
@@ -691,11 +691,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Projector_op_Implicit()
         {
             var arg = default(UnityEngine.Object);
-            bool currentOp = (bool)arg;
+            bool result = (bool)arg;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg);
+                invoker.Invoke(null);
             }
         }
 
@@ -704,11 +704,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            bool currentOp = arg1 == arg2;
+            bool result = arg1 == arg2;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg1, arg2);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg1, arg2);
+                invoker.Invoke(null);
             }
         }
 
@@ -717,11 +717,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            bool currentOp = arg1 != arg2;
+            bool result = arg1 != arg2;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg1, arg2);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg1, arg2);
+                invoker.Invoke(null);
             }
         }
 
@@ -729,11 +729,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Shader_op_Implicit()
         {
             var arg = default(UnityEngine.Object);
-            bool currentOp = (bool)arg;
+            bool result = (bool)arg;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg);
+                invoker.Invoke(null);
             }
         }
 
@@ -742,11 +742,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            bool currentOp = arg1 == arg2;
+            bool result = arg1 == arg2;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg1, arg2);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg1, arg2);
+                invoker.Invoke(null);
             }
         }
 
@@ -755,11 +755,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            bool currentOp = arg1 != arg2;
+            bool result = arg1 != arg2;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg1, arg2);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg1, arg2);
+                invoker.Invoke(null);
             }
         }
 
@@ -767,11 +767,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_TrailRenderer_op_Implicit()
         {
             var arg = default(UnityEngine.Object);
-            bool currentOp = (bool)arg;
+            bool result = (bool)arg;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg);
+                invoker.Invoke(null);
             }
         }
 
@@ -780,11 +780,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            bool currentOp = arg1 == arg2;
+            bool result = arg1 == arg2;
             {
-                var handler = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                handler.Invoke(null, arg1, arg2);
-                handler.Invoke(null);
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+                invoker.Invoke(null, arg1, arg2);
+                invoker.Invoke(null);
             }
         }
 
