@@ -22,19 +22,19 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The comparison is written out so the operator itself is referenced and kept. The
 			// result is not needed. p0 and p1 are typed UnityEngine.Object because the operator
 			// used is the one declared on that class. With both operands null, it yields true.
-			var obj = p0 == p1;
+			var result = p0 == p1;
 
 			// Building the invoker with concrete type arguments makes the ahead-of-time compiler
 			// emit this generic instantiation. IL2CPP cannot create generic code while the game
 			// runs, so a script node needing this instantiation would fail without this line.
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			// Each Invoke overload is referenced on its own, so that each one is compiled for
 			// these type arguments.
-			ssif.Invoke(null, p0, p1);
+			invoker.Invoke(null, p0, p1);
 
 			// The overload taking only the target is referenced too. Dropping either call could
 			// leave that path out of the build.
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -46,12 +46,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p0 = null;
 			UnityEngine.Object p1 = null;
 
-			var obj = p0 != p1;
+			var result = p0 != p1;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0, p1);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0, p1);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -62,26 +62,26 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_AspectRatioFitter_op_Implicit() {
 			UnityEngine.Object p0 = null;
 
-			var obj = (System.Boolean)p0;
+			var result = (System.Boolean)p0;
 
 			// The one-argument invoker is a different generic instantiation from the two-argument
 			// one used for comparisons, so it needs its own reference.
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_AspectRatioFitter_op_Equality() {
 			UnityEngine.Object p0 = null;
 			UnityEngine.Object p1 = null;
 
-			var obj = p0 == p1;
+			var result = p0 == p1;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0, p1);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0, p1);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -89,12 +89,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p0 = null;
 			UnityEngine.Object p1 = null;
 
-			var obj = p0 != p1;
+			var result = p0 != p1;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0, p1);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0, p1);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -105,24 +105,24 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_CanvasScaler_op_Implicit() {
 			UnityEngine.Object p0 = null;
 
-			var obj = (System.Boolean)p0;
+			var result = (System.Boolean)p0;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_CanvasScaler_op_Equality() {
 			UnityEngine.Object p0 = null;
 			UnityEngine.Object p1 = null;
 
-			var obj = p0 == p1;
+			var result = p0 == p1;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0, p1);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0, p1);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -130,12 +130,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p0 = null;
 			UnityEngine.Object p1 = null;
 
-			var obj = p0 != p1;
+			var result = p0 != p1;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0, p1);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0, p1);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -146,24 +146,24 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_ContentSizeFitter_op_Implicit() {
 			UnityEngine.Object p0 = null;
 
-			var obj = (System.Boolean)p0;
+			var result = (System.Boolean)p0;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_ContentSizeFitter_op_Equality() {
 			UnityEngine.Object p0 = null;
 			UnityEngine.Object p1 = null;
 
-			var obj = p0 == p1;
+			var result = p0 == p1;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0, p1);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0, p1);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -171,12 +171,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p0 = null;
 			UnityEngine.Object p1 = null;
 
-			var obj = p0 != p1;
+			var result = p0 != p1;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0, p1);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0, p1);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -186,24 +186,24 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_GridLayoutGroup_op_Implicit() {
 			UnityEngine.Object p0 = null;
 
-			var obj = (System.Boolean)p0;
+			var result = (System.Boolean)p0;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_GridLayoutGroup_op_Equality() {
 			UnityEngine.Object p0 = null;
 			UnityEngine.Object p1 = null;
 
-			var obj = p0 == p1;
+			var result = p0 == p1;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0, p1);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0, p1);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -211,12 +211,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p0 = null;
 			UnityEngine.Object p1 = null;
 
-			var obj = p0 != p1;
+			var result = p0 != p1;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0, p1);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0, p1);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -226,24 +226,24 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_HorizontalLayoutGroup_op_Implicit() {
 			UnityEngine.Object p0 = null;
 
-			var obj = (System.Boolean)p0;
+			var result = (System.Boolean)p0;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_HorizontalLayoutGroup_op_Equality() {
 			UnityEngine.Object p0 = null;
 			UnityEngine.Object p1 = null;
 
-			var obj = p0 == p1;
+			var result = p0 == p1;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0, p1);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0, p1);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -251,12 +251,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p0 = null;
 			UnityEngine.Object p1 = null;
 
-			var obj = p0 != p1;
+			var result = p0 != p1;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0, p1);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0, p1);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -267,24 +267,24 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_HorizontalOrVerticalLayoutGroup_op_Implicit() {
 			UnityEngine.Object p0 = null;
 
-			var obj = (System.Boolean)p0;
+			var result = (System.Boolean)p0;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_HorizontalOrVerticalLayoutGroup_op_Equality() {
 			UnityEngine.Object p0 = null;
 			UnityEngine.Object p1 = null;
 
-			var obj = p0 == p1;
+			var result = p0 == p1;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0, p1);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0, p1);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -292,12 +292,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p0 = null;
 			UnityEngine.Object p1 = null;
 
-			var obj = p0 != p1;
+			var result = p0 != p1;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0, p1);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0, p1);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -307,24 +307,24 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_LayoutElement_op_Implicit() {
 			UnityEngine.Object p0 = null;
 
-			var obj = (System.Boolean)p0;
+			var result = (System.Boolean)p0;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_LayoutElement_op_Equality() {
 			UnityEngine.Object p0 = null;
 			UnityEngine.Object p1 = null;
 
-			var obj = p0 == p1;
+			var result = p0 == p1;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0, p1);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0, p1);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -332,12 +332,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p0 = null;
 			UnityEngine.Object p1 = null;
 
-			var obj = p0 != p1;
+			var result = p0 != p1;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0, p1);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0, p1);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -347,24 +347,24 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_LayoutGroup_op_Implicit() {
 			UnityEngine.Object p0 = null;
 
-			var obj = (System.Boolean)p0;
+			var result = (System.Boolean)p0;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_LayoutGroup_op_Equality() {
 			UnityEngine.Object p0 = null;
 			UnityEngine.Object p1 = null;
 
-			var obj = p0 == p1;
+			var result = p0 == p1;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0, p1);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0, p1);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -372,12 +372,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p0 = null;
 			UnityEngine.Object p1 = null;
 
-			var obj = p0 != p1;
+			var result = p0 != p1;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0, p1);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0, p1);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -387,24 +387,24 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_VerticalLayoutGroup_op_Implicit() {
 			UnityEngine.Object p0 = null;
 
-			var obj = (System.Boolean)p0;
+			var result = (System.Boolean)p0;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_VerticalLayoutGroup_op_Equality() {
 			UnityEngine.Object p0 = null;
 			UnityEngine.Object p1 = null;
 
-			var obj = p0 == p1;
+			var result = p0 == p1;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0, p1);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0, p1);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -412,12 +412,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p0 = null;
 			UnityEngine.Object p1 = null;
 
-			var obj = p0 != p1;
+			var result = p0 != p1;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0, p1);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0, p1);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -427,24 +427,24 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Mask_op_Implicit() {
 			UnityEngine.Object p0 = null;
 
-			var obj = (System.Boolean)p0;
+			var result = (System.Boolean)p0;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_Mask_op_Equality() {
 			UnityEngine.Object p0 = null;
 			UnityEngine.Object p1 = null;
 
-			var obj = p0 == p1;
+			var result = p0 == p1;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0, p1);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0, p1);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -452,12 +452,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p0 = null;
 			UnityEngine.Object p1 = null;
 
-			var obj = p0 != p1;
+			var result = p0 != p1;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0, p1);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0, p1);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -467,24 +467,24 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_MaskableGraphic_op_Implicit() {
 			UnityEngine.Object p0 = null;
 
-			var obj = (System.Boolean)p0;
+			var result = (System.Boolean)p0;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_MaskableGraphic_op_Equality() {
 			UnityEngine.Object p0 = null;
 			UnityEngine.Object p1 = null;
 
-			var obj = p0 == p1;
+			var result = p0 == p1;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0, p1);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0, p1);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -492,12 +492,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p0 = null;
 			UnityEngine.Object p1 = null;
 
-			var obj = p0 != p1;
+			var result = p0 != p1;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0, p1);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0, p1);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -507,24 +507,24 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_RawImage_op_Implicit() {
 			UnityEngine.Object p0 = null;
 
-			var obj = (System.Boolean)p0;
+			var result = (System.Boolean)p0;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_RawImage_op_Equality() {
 			UnityEngine.Object p0 = null;
 			UnityEngine.Object p1 = null;
 
-			var obj = p0 == p1;
+			var result = p0 == p1;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0, p1);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0, p1);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -532,12 +532,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p0 = null;
 			UnityEngine.Object p1 = null;
 
-			var obj = p0 != p1;
+			var result = p0 != p1;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0, p1);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0, p1);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -547,24 +547,24 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_RectMask2D_op_Implicit() {
 			UnityEngine.Object p0 = null;
 
-			var obj = (System.Boolean)p0;
+			var result = (System.Boolean)p0;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_RectMask2D_op_Equality() {
 			UnityEngine.Object p0 = null;
 			UnityEngine.Object p1 = null;
 
-			var obj = p0 == p1;
+			var result = p0 == p1;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0, p1);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0, p1);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -572,12 +572,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p0 = null;
 			UnityEngine.Object p1 = null;
 
-			var obj = p0 != p1;
+			var result = p0 != p1;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0, p1);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0, p1);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -587,24 +587,24 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Scrollbar_op_Implicit() {
 			UnityEngine.Object p0 = null;
 
-			var obj = (System.Boolean)p0;
+			var result = (System.Boolean)p0;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_Scrollbar_op_Equality() {
 			UnityEngine.Object p0 = null;
 			UnityEngine.Object p1 = null;
 
-			var obj = p0 == p1;
+			var result = p0 == p1;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0, p1);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0, p1);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -612,12 +612,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p0 = null;
 			UnityEngine.Object p1 = null;
 
-			var obj = p0 != p1;
+			var result = p0 != p1;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0, p1);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0, p1);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -627,24 +627,24 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_ScrollRect_op_Implicit() {
 			UnityEngine.Object p0 = null;
 
-			var obj = (System.Boolean)p0;
+			var result = (System.Boolean)p0;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_ScrollRect_op_Equality() {
 			UnityEngine.Object p0 = null;
 			UnityEngine.Object p1 = null;
 
-			var obj = p0 == p1;
+			var result = p0 == p1;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0, p1);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0, p1);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -652,12 +652,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p0 = null;
 			UnityEngine.Object p1 = null;
 
-			var obj = p0 != p1;
+			var result = p0 != p1;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0, p1);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0, p1);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -667,24 +667,24 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Selectable_op_Implicit() {
 			UnityEngine.Object p0 = null;
 
-			var obj = (System.Boolean)p0;
+			var result = (System.Boolean)p0;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_Selectable_op_Equality() {
 			UnityEngine.Object p0 = null;
 			UnityEngine.Object p1 = null;
 
-			var obj = p0 == p1;
+			var result = p0 == p1;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0, p1);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0, p1);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -692,12 +692,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p0 = null;
 			UnityEngine.Object p1 = null;
 
-			var obj = p0 != p1;
+			var result = p0 != p1;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0, p1);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0, p1);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -707,24 +707,24 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Slider_op_Implicit() {
 			UnityEngine.Object p0 = null;
 
-			var obj = (System.Boolean)p0;
+			var result = (System.Boolean)p0;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_Slider_op_Equality() {
 			UnityEngine.Object p0 = null;
 			UnityEngine.Object p1 = null;
 
-			var obj = p0 == p1;
+			var result = p0 == p1;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0, p1);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0, p1);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -732,12 +732,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p0 = null;
 			UnityEngine.Object p1 = null;
 
-			var obj = p0 != p1;
+			var result = p0 != p1;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0, p1);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0, p1);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -747,24 +747,24 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Text_op_Implicit() {
 			UnityEngine.Object p0 = null;
 
-			var obj = (System.Boolean)p0;
+			var result = (System.Boolean)p0;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_Text_op_Equality() {
 			UnityEngine.Object p0 = null;
 			UnityEngine.Object p1 = null;
 
-			var obj = p0 == p1;
+			var result = p0 == p1;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0, p1);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0, p1);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -772,12 +772,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p0 = null;
 			UnityEngine.Object p1 = null;
 
-			var obj = p0 != p1;
+			var result = p0 != p1;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0, p1);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0, p1);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -787,12 +787,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Toggle_op_Implicit() {
 			UnityEngine.Object p0 = null;
 
-			var obj = (System.Boolean)p0;
+			var result = (System.Boolean)p0;
 
-			var ssif = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			ssif.Invoke(null, p0);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, p0);
 
-			ssif.Invoke(null);
+			invoker.Invoke(null);
 		}
 	}
 }
