@@ -24,12 +24,12 @@ namespace Unity.VisualScripting.Generated.Aot {
             // in compiled code has no generated instantiation for a graph to call into at run
             // time, so the type arguments must match the operator's signature exactly, return type
             // included.
-            StaticFunctionInvoker<UnityEngine.Object, bool> aotTest0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             // Both Invoke overloads are referenced, the one taking the arguments and the one
             // taking only the target, so each gets compiled for this instantiation. Dropping
             // either line leaves that overload without generated code for these types.
-            aotTest0.Invoke(default, aotInput0);
-            aotTest0.Invoke(default);
+            invoker.Invoke(default, aotInput0);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -39,9 +39,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object aotInput0 = default;
             UnityEngine.Object aotInput1 = default;
             _ = (aotInput0 == aotInput1);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> aotTest0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            aotTest0.Invoke(default, aotInput0, aotInput1);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, aotInput0, aotInput1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -53,18 +53,18 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object aotInput0 = default;
             UnityEngine.Object aotInput1 = default;
             _ = (aotInput0 != aotInput1);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> aotTest0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            aotTest0.Invoke(default, aotInput0, aotInput1);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, aotInput0, aotInput1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_CubemapArray_op_Implicit() {
             UnityEngine.Object aotInput0 = default;
             _ = ((bool)aotInput0);
-            StaticFunctionInvoker<UnityEngine.Object, bool> aotTest0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            aotTest0.Invoke(default, aotInput0);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, aotInput0);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -72,9 +72,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object aotInput0 = default;
             UnityEngine.Object aotInput1 = default;
             _ = (aotInput0 == aotInput1);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> aotTest0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            aotTest0.Invoke(default, aotInput0, aotInput1);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, aotInput0, aotInput1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -82,18 +82,18 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object aotInput0 = default;
             UnityEngine.Object aotInput1 = default;
             _ = (aotInput0 != aotInput1);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> aotTest0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            aotTest0.Invoke(default, aotInput0, aotInput1);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, aotInput0, aotInput1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_SparseTexture_op_Implicit() {
             UnityEngine.Object aotInput0 = default;
             _ = ((bool)aotInput0);
-            StaticFunctionInvoker<UnityEngine.Object, bool> aotTest0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            aotTest0.Invoke(default, aotInput0);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, aotInput0);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -101,9 +101,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object aotInput0 = default;
             UnityEngine.Object aotInput1 = default;
             _ = (aotInput0 == aotInput1);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> aotTest0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            aotTest0.Invoke(default, aotInput0, aotInput1);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, aotInput0, aotInput1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -111,18 +111,18 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object aotInput0 = default;
             UnityEngine.Object aotInput1 = default;
             _ = (aotInput0 != aotInput1);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> aotTest0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            aotTest0.Invoke(default, aotInput0, aotInput1);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, aotInput0, aotInput1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_RenderTexture_op_Implicit() {
             UnityEngine.Object aotInput0 = default;
             _ = ((bool)aotInput0);
-            StaticFunctionInvoker<UnityEngine.Object, bool> aotTest0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            aotTest0.Invoke(default, aotInput0);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, aotInput0);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -130,9 +130,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object aotInput0 = default;
             UnityEngine.Object aotInput1 = default;
             _ = (aotInput0 == aotInput1);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> aotTest0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            aotTest0.Invoke(default, aotInput0, aotInput1);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, aotInput0, aotInput1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -140,18 +140,18 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object aotInput0 = default;
             UnityEngine.Object aotInput1 = default;
             _ = (aotInput0 != aotInput1);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> aotTest0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            aotTest0.Invoke(default, aotInput0, aotInput1);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, aotInput0, aotInput1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_CustomRenderTexture_op_Implicit() {
             UnityEngine.Object aotInput0 = default;
             _ = ((bool)aotInput0);
-            StaticFunctionInvoker<UnityEngine.Object, bool> aotTest0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            aotTest0.Invoke(default, aotInput0);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, aotInput0);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -159,9 +159,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object aotInput0 = default;
             UnityEngine.Object aotInput1 = default;
             _ = (aotInput0 == aotInput1);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> aotTest0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            aotTest0.Invoke(default, aotInput0, aotInput1);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, aotInput0, aotInput1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -169,9 +169,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object aotInput0 = default;
             UnityEngine.Object aotInput1 = default;
             _ = (aotInput0 != aotInput1);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> aotTest0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            aotTest0.Invoke(default, aotInput0, aotInput1);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, aotInput0, aotInput1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -182,9 +182,9 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_VulkanDeviceFilterLists_op_Implicit() {
             UnityEngine.Object aotInput0 = default;
             _ = ((bool)aotInput0);
-            StaticFunctionInvoker<UnityEngine.Object, bool> aotTest0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            aotTest0.Invoke(default, aotInput0);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, aotInput0);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -192,9 +192,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object aotInput0 = default;
             UnityEngine.Object aotInput1 = default;
             _ = (aotInput0 == aotInput1);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> aotTest0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            aotTest0.Invoke(default, aotInput0, aotInput1);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, aotInput0, aotInput1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -202,9 +202,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object aotInput0 = default;
             UnityEngine.Object aotInput1 = default;
             _ = (aotInput0 != aotInput1);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> aotTest0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            aotTest0.Invoke(default, aotInput0, aotInput1);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, aotInput0, aotInput1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -216,9 +216,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Color aotInput0 = default;
             UnityEngine.Color aotInput1 = default;
             _ = (aotInput0 + aotInput1);
-            StaticFunctionInvoker<UnityEngine.Color, UnityEngine.Color, UnityEngine.Color> aotTest0 = new StaticFunctionInvoker<UnityEngine.Color, UnityEngine.Color, UnityEngine.Color>(default);
-            aotTest0.Invoke(default, aotInput0, aotInput1);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Color, UnityEngine.Color, UnityEngine.Color> invoker = new StaticFunctionInvoker<UnityEngine.Color, UnityEngine.Color, UnityEngine.Color>(default);
+            invoker.Invoke(default, aotInput0, aotInput1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -226,9 +226,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Color aotInput0 = default;
             UnityEngine.Color aotInput1 = default;
             _ = (aotInput0 - aotInput1);
-            StaticFunctionInvoker<UnityEngine.Color, UnityEngine.Color, UnityEngine.Color> aotTest0 = new StaticFunctionInvoker<UnityEngine.Color, UnityEngine.Color, UnityEngine.Color>(default);
-            aotTest0.Invoke(default, aotInput0, aotInput1);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Color, UnityEngine.Color, UnityEngine.Color> invoker = new StaticFunctionInvoker<UnityEngine.Color, UnityEngine.Color, UnityEngine.Color>(default);
+            invoker.Invoke(default, aotInput0, aotInput1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -240,9 +240,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Color aotInput0 = default;
             UnityEngine.Color aotInput1 = default;
             _ = (aotInput0 * aotInput1);
-            StaticFunctionInvoker<UnityEngine.Color, UnityEngine.Color, UnityEngine.Color> aotTest0 = new StaticFunctionInvoker<UnityEngine.Color, UnityEngine.Color, UnityEngine.Color>(default);
-            aotTest0.Invoke(default, aotInput0, aotInput1);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Color, UnityEngine.Color, UnityEngine.Color> invoker = new StaticFunctionInvoker<UnityEngine.Color, UnityEngine.Color, UnityEngine.Color>(default);
+            invoker.Invoke(default, aotInput0, aotInput1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -250,9 +250,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Color aotInput0 = default;
             float aotInput1 = default;
             _ = (aotInput0 * aotInput1);
-            StaticFunctionInvoker<UnityEngine.Color, float, UnityEngine.Color> aotTest0 = new StaticFunctionInvoker<UnityEngine.Color, float, UnityEngine.Color>(default);
-            aotTest0.Invoke(default, aotInput0, aotInput1);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Color, float, UnityEngine.Color> invoker = new StaticFunctionInvoker<UnityEngine.Color, float, UnityEngine.Color>(default);
+            invoker.Invoke(default, aotInput0, aotInput1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -266,9 +266,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             float aotInput0 = default;
             UnityEngine.Color aotInput1 = default;
             _ = (aotInput0 * aotInput1);
-            StaticFunctionInvoker<float, UnityEngine.Color, UnityEngine.Color> aotTest0 = new StaticFunctionInvoker<float, UnityEngine.Color, UnityEngine.Color>(default);
-            aotTest0.Invoke(default, aotInput0, aotInput1);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<float, UnityEngine.Color, UnityEngine.Color> invoker = new StaticFunctionInvoker<float, UnityEngine.Color, UnityEngine.Color>(default);
+            invoker.Invoke(default, aotInput0, aotInput1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -280,9 +280,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Color aotInput0 = default;
             float aotInput1 = default;
             _ = (aotInput0 / aotInput1);
-            StaticFunctionInvoker<UnityEngine.Color, float, UnityEngine.Color> aotTest0 = new StaticFunctionInvoker<UnityEngine.Color, float, UnityEngine.Color>(default);
-            aotTest0.Invoke(default, aotInput0, aotInput1);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Color, float, UnityEngine.Color> invoker = new StaticFunctionInvoker<UnityEngine.Color, float, UnityEngine.Color>(default);
+            invoker.Invoke(default, aotInput0, aotInput1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -290,9 +290,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Color aotInput0 = default;
             UnityEngine.Color aotInput1 = default;
             _ = (aotInput0 == aotInput1);
-            StaticFunctionInvoker<UnityEngine.Color, UnityEngine.Color, bool> aotTest0 = new StaticFunctionInvoker<UnityEngine.Color, UnityEngine.Color, bool>(default);
-            aotTest0.Invoke(default, aotInput0, aotInput1);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Color, UnityEngine.Color, bool> invoker = new StaticFunctionInvoker<UnityEngine.Color, UnityEngine.Color, bool>(default);
+            invoker.Invoke(default, aotInput0, aotInput1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -300,9 +300,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Color aotInput0 = default;
             UnityEngine.Color aotInput1 = default;
             _ = (aotInput0 != aotInput1);
-            StaticFunctionInvoker<UnityEngine.Color, UnityEngine.Color, bool> aotTest0 = new StaticFunctionInvoker<UnityEngine.Color, UnityEngine.Color, bool>(default);
-            aotTest0.Invoke(default, aotInput0, aotInput1);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Color, UnityEngine.Color, bool> invoker = new StaticFunctionInvoker<UnityEngine.Color, UnityEngine.Color, bool>(default);
+            invoker.Invoke(default, aotInput0, aotInput1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -314,18 +314,18 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_Color_op_Implicit() {
             UnityEngine.Color aotInput0 = default;
             _ = ((Vector4)aotInput0);
-            StaticFunctionInvoker<UnityEngine.Color, Vector4> aotTest0 = new StaticFunctionInvoker<UnityEngine.Color, Vector4>(default);
-            aotTest0.Invoke(default, aotInput0);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Color, Vector4> invoker = new StaticFunctionInvoker<UnityEngine.Color, Vector4>(default);
+            invoker.Invoke(default, aotInput0);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Color_op_Implicit_0() {
             Vector4 aotInput0 = default;
             _ = ((UnityEngine.Color)aotInput0);
-            StaticFunctionInvoker<Vector4, UnityEngine.Color> aotTest0 = new StaticFunctionInvoker<Vector4, UnityEngine.Color>(default);
-            aotTest0.Invoke(default, aotInput0);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<Vector4, UnityEngine.Color> invoker = new StaticFunctionInvoker<Vector4, UnityEngine.Color>(default);
+            invoker.Invoke(default, aotInput0);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -335,9 +335,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             // Matrix multiplication depends on order, so a * b and b * a generally differ. Only
             // the left-matrix, right-matrix form is referenced here.
             _ = (aotInput0 * aotInput1);
-            StaticFunctionInvoker<Matrix4x4, Matrix4x4, Matrix4x4> aotTest0 = new StaticFunctionInvoker<Matrix4x4, Matrix4x4, Matrix4x4>(default);
-            aotTest0.Invoke(default, aotInput0, aotInput1);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<Matrix4x4, Matrix4x4, Matrix4x4> invoker = new StaticFunctionInvoker<Matrix4x4, Matrix4x4, Matrix4x4>(default);
+            invoker.Invoke(default, aotInput0, aotInput1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -349,9 +349,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             Matrix4x4 aotInput0 = default;
             Vector4 aotInput1 = default;
             _ = (aotInput0 * aotInput1);
-            StaticFunctionInvoker<Matrix4x4, Vector4, Vector4> aotTest0 = new StaticFunctionInvoker<Matrix4x4, Vector4, Vector4>(default);
-            aotTest0.Invoke(default, aotInput0, aotInput1);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<Matrix4x4, Vector4, Vector4> invoker = new StaticFunctionInvoker<Matrix4x4, Vector4, Vector4>(default);
+            invoker.Invoke(default, aotInput0, aotInput1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -359,9 +359,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             Matrix4x4 aotInput0 = default;
             Matrix4x4 aotInput1 = default;
             _ = (aotInput0 == aotInput1);
-            StaticFunctionInvoker<Matrix4x4, Matrix4x4, bool> aotTest0 = new StaticFunctionInvoker<Matrix4x4, Matrix4x4, bool>(default);
-            aotTest0.Invoke(default, aotInput0, aotInput1);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<Matrix4x4, Matrix4x4, bool> invoker = new StaticFunctionInvoker<Matrix4x4, Matrix4x4, bool>(default);
+            invoker.Invoke(default, aotInput0, aotInput1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -369,9 +369,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             Matrix4x4 aotInput0 = default;
             Matrix4x4 aotInput1 = default;
             _ = (aotInput0 != aotInput1);
-            StaticFunctionInvoker<Matrix4x4, Matrix4x4, bool> aotTest0 = new StaticFunctionInvoker<Matrix4x4, Matrix4x4, bool>(default);
-            aotTest0.Invoke(default, aotInput0, aotInput1);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<Matrix4x4, Matrix4x4, bool> invoker = new StaticFunctionInvoker<Matrix4x4, Matrix4x4, bool>(default);
+            invoker.Invoke(default, aotInput0, aotInput1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -382,9 +382,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             Vector3 aotInput0 = default;
             Vector3 aotInput1 = default;
             _ = (aotInput0 + aotInput1);
-            StaticFunctionInvoker<Vector3, Vector3, Vector3> aotTest0 = new StaticFunctionInvoker<Vector3, Vector3, Vector3>(default);
-            aotTest0.Invoke(default, aotInput0, aotInput1);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<Vector3, Vector3, Vector3> invoker = new StaticFunctionInvoker<Vector3, Vector3, Vector3>(default);
+            invoker.Invoke(default, aotInput0, aotInput1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -392,9 +392,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             Vector3 aotInput0 = default;
             Vector3 aotInput1 = default;
             _ = (aotInput0 - aotInput1);
-            StaticFunctionInvoker<Vector3, Vector3, Vector3> aotTest0 = new StaticFunctionInvoker<Vector3, Vector3, Vector3>(default);
-            aotTest0.Invoke(default, aotInput0, aotInput1);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<Vector3, Vector3, Vector3> invoker = new StaticFunctionInvoker<Vector3, Vector3, Vector3>(default);
+            invoker.Invoke(default, aotInput0, aotInput1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -404,9 +404,9 @@ namespace Unity.VisualScripting.Generated.Aot {
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Vector3_op_UnaryNegation() {
             Vector3 aotInput0 = default;
-            StaticFunctionInvoker<Vector3, Vector3> aotTest0 = new StaticFunctionInvoker<Vector3, Vector3>(default);
-            aotTest0.Invoke(default, aotInput0);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<Vector3, Vector3> invoker = new StaticFunctionInvoker<Vector3, Vector3>(default);
+            invoker.Invoke(default, aotInput0);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -418,9 +418,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             Vector3 aotInput0 = default;
             float aotInput1 = default;
             _ = (aotInput0 * aotInput1);
-            StaticFunctionInvoker<Vector3, float, Vector3> aotTest0 = new StaticFunctionInvoker<Vector3, float, Vector3>(default);
-            aotTest0.Invoke(default, aotInput0, aotInput1);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<Vector3, float, Vector3> invoker = new StaticFunctionInvoker<Vector3, float, Vector3>(default);
+            invoker.Invoke(default, aotInput0, aotInput1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -428,9 +428,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             float aotInput0 = default;
             Vector3 aotInput1 = default;
             _ = (aotInput0 * aotInput1);
-            StaticFunctionInvoker<float, Vector3, Vector3> aotTest0 = new StaticFunctionInvoker<float, Vector3, Vector3>(default);
-            aotTest0.Invoke(default, aotInput0, aotInput1);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<float, Vector3, Vector3> invoker = new StaticFunctionInvoker<float, Vector3, Vector3>(default);
+            invoker.Invoke(default, aotInput0, aotInput1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -441,9 +441,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             Vector3 aotInput0 = default;
             float aotInput1 = default;
             _ = (aotInput0 / aotInput1);
-            StaticFunctionInvoker<Vector3, float, Vector3> aotTest0 = new StaticFunctionInvoker<Vector3, float, Vector3>(default);
-            aotTest0.Invoke(default, aotInput0, aotInput1);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<Vector3, float, Vector3> invoker = new StaticFunctionInvoker<Vector3, float, Vector3>(default);
+            invoker.Invoke(default, aotInput0, aotInput1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -451,9 +451,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             Vector3 aotInput0 = default;
             Vector3 aotInput1 = default;
             _ = (aotInput0 == aotInput1);
-            StaticFunctionInvoker<Vector3, Vector3, bool> aotTest0 = new StaticFunctionInvoker<Vector3, Vector3, bool>(default);
-            aotTest0.Invoke(default, aotInput0, aotInput1);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<Vector3, Vector3, bool> invoker = new StaticFunctionInvoker<Vector3, Vector3, bool>(default);
+            invoker.Invoke(default, aotInput0, aotInput1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -461,9 +461,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             Vector3 aotInput0 = default;
             Vector3 aotInput1 = default;
             _ = (aotInput0 != aotInput1);
-            StaticFunctionInvoker<Vector3, Vector3, bool> aotTest0 = new StaticFunctionInvoker<Vector3, Vector3, bool>(default);
-            aotTest0.Invoke(default, aotInput0, aotInput1);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<Vector3, Vector3, bool> invoker = new StaticFunctionInvoker<Vector3, Vector3, bool>(default);
+            invoker.Invoke(default, aotInput0, aotInput1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -473,9 +473,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             // Quaternion * Quaternion composes two rotations and depends on operand order. The
             // stub only needs the operator referenced, not a meaningful rotation.
             _ = (aotInput0 * aotInput1);
-            StaticFunctionInvoker<Quaternion, Quaternion, Quaternion> aotTest0 = new StaticFunctionInvoker<Quaternion, Quaternion, Quaternion>(default);
-            aotTest0.Invoke(default, aotInput0, aotInput1);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<Quaternion, Quaternion, Quaternion> invoker = new StaticFunctionInvoker<Quaternion, Quaternion, Quaternion>(default);
+            invoker.Invoke(default, aotInput0, aotInput1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -487,9 +487,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             Quaternion aotInput0 = default;
             Vector3 aotInput1 = default;
             _ = (aotInput0 * aotInput1);
-            StaticFunctionInvoker<Quaternion, Vector3, Vector3> aotTest0 = new StaticFunctionInvoker<Quaternion, Vector3, Vector3>(default);
-            aotTest0.Invoke(default, aotInput0, aotInput1);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<Quaternion, Vector3, Vector3> invoker = new StaticFunctionInvoker<Quaternion, Vector3, Vector3>(default);
+            invoker.Invoke(default, aotInput0, aotInput1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -497,9 +497,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             Quaternion aotInput0 = default;
             Quaternion aotInput1 = default;
             _ = (aotInput0 == aotInput1);
-            StaticFunctionInvoker<Quaternion, Quaternion, bool> aotTest0 = new StaticFunctionInvoker<Quaternion, Quaternion, bool>(default);
-            aotTest0.Invoke(default, aotInput0, aotInput1);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<Quaternion, Quaternion, bool> invoker = new StaticFunctionInvoker<Quaternion, Quaternion, bool>(default);
+            invoker.Invoke(default, aotInput0, aotInput1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -507,9 +507,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             Quaternion aotInput0 = default;
             Quaternion aotInput1 = default;
             _ = (aotInput0 != aotInput1);
-            StaticFunctionInvoker<Quaternion, Quaternion, bool> aotTest0 = new StaticFunctionInvoker<Quaternion, Quaternion, bool>(default);
-            aotTest0.Invoke(default, aotInput0, aotInput1);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<Quaternion, Quaternion, bool> invoker = new StaticFunctionInvoker<Quaternion, Quaternion, bool>(default);
+            invoker.Invoke(default, aotInput0, aotInput1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -517,9 +517,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             Vector2 aotInput0 = default;
             Vector2 aotInput1 = default;
             _ = (aotInput0 + aotInput1);
-            StaticFunctionInvoker<Vector2, Vector2, Vector2> aotTest0 = new StaticFunctionInvoker<Vector2, Vector2, Vector2>(default);
-            aotTest0.Invoke(default, aotInput0, aotInput1);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<Vector2, Vector2, Vector2> invoker = new StaticFunctionInvoker<Vector2, Vector2, Vector2>(default);
+            invoker.Invoke(default, aotInput0, aotInput1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -527,9 +527,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             Vector2 aotInput0 = default;
             Vector2 aotInput1 = default;
             _ = (aotInput0 - aotInput1);
-            StaticFunctionInvoker<Vector2, Vector2, Vector2> aotTest0 = new StaticFunctionInvoker<Vector2, Vector2, Vector2>(default);
-            aotTest0.Invoke(default, aotInput0, aotInput1);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<Vector2, Vector2, Vector2> invoker = new StaticFunctionInvoker<Vector2, Vector2, Vector2>(default);
+            invoker.Invoke(default, aotInput0, aotInput1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -540,9 +540,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             Vector2 aotInput0 = default;
             Vector2 aotInput1 = default;
             _ = (aotInput0 * aotInput1);
-            StaticFunctionInvoker<Vector2, Vector2, Vector2> aotTest0 = new StaticFunctionInvoker<Vector2, Vector2, Vector2>(default);
-            aotTest0.Invoke(default, aotInput0, aotInput1);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<Vector2, Vector2, Vector2> invoker = new StaticFunctionInvoker<Vector2, Vector2, Vector2>(default);
+            invoker.Invoke(default, aotInput0, aotInput1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -553,17 +553,17 @@ namespace Unity.VisualScripting.Generated.Aot {
             Vector2 aotInput0 = default;
             Vector2 aotInput1 = default;
             _ = (aotInput0 / aotInput1);
-            StaticFunctionInvoker<Vector2, Vector2, Vector2> aotTest0 = new StaticFunctionInvoker<Vector2, Vector2, Vector2>(default);
-            aotTest0.Invoke(default, aotInput0, aotInput1);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<Vector2, Vector2, Vector2> invoker = new StaticFunctionInvoker<Vector2, Vector2, Vector2>(default);
+            invoker.Invoke(default, aotInput0, aotInput1);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Vector2_op_UnaryNegation() {
             Vector2 aotInput0 = default;
-            StaticFunctionInvoker<Vector2, Vector2> aotTest0 = new StaticFunctionInvoker<Vector2, Vector2>(default);
-            aotTest0.Invoke(default, aotInput0);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<Vector2, Vector2> invoker = new StaticFunctionInvoker<Vector2, Vector2>(default);
+            invoker.Invoke(default, aotInput0);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -575,9 +575,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             Vector2 aotInput0 = default;
             float aotInput1 = default;
             _ = (aotInput0 * aotInput1);
-            StaticFunctionInvoker<Vector2, float, Vector2> aotTest0 = new StaticFunctionInvoker<Vector2, float, Vector2>(default);
-            aotTest0.Invoke(default, aotInput0, aotInput1);
-            aotTest0.Invoke(default);
+            StaticFunctionInvoker<Vector2, float, Vector2> invoker = new StaticFunctionInvoker<Vector2, float, Vector2>(default);
+            invoker.Invoke(default, aotInput0, aotInput1);
+            invoker.Invoke(default);
         }
     }
 }
