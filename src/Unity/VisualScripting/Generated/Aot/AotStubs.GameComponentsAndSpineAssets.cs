@@ -18,20 +18,20 @@ namespace Unity.VisualScripting.Generated.Aot
             // objects. The result is discarded here, because only the reference to the operator
             // matters. The stub carries the LanguageManager name, but the local is typed as
             // UnityEngine.Object because that is where the operator is declared.
-            var c = (bool)a;
+            var result = (bool)a;
             // Constructing the invoker with these exact type arguments makes the ahead-of-time
             // compiler emit code for StaticFunctionInvoker<UnityEngine.Object, bool>. Without it,
             // that instantiation would have to be created at runtime, which an ahead-of-time build
             // cannot do. The null constructor argument and the default locals only need to
             // compile, and no result in this method is used.
-            var e = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             // Passing both the target and the typed argument keeps the strongly typed Invoke
             // overload for this instantiation.
-            e.Invoke(null, a);
+            invoker.Invoke(null, a);
             // Invoke(null) cannot bind to the two-argument overload used just above. It therefore
             // references a different Invoke overload, so that overload is also compiled for these
             // type arguments.
-            e.Invoke(null);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -41,14 +41,14 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = default;
             // UnityEngine.Object overloads == so that a destroyed object compares equal to null.
             // Using the operator here keeps that overload instead of plain reference equality.
-            var e = a == b;
+            var result = a == b;
             // The binary operators share one two-argument instantiation. Each stub still keeps its
             // own operator method referenced.
-            var g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // This call keeps the typed two-argument Invoke overload for this instantiation. The
             // call below it keeps the other overload.
-            g.Invoke(null, a, b);
-            g.Invoke(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -58,10 +58,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = default;
             // != is its own static method on UnityEngine.Object, separate from ==, so it needs its
             // own reference even though the invoker type is identical.
-            var e = a != b;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            g.Invoke(null, a, b);
-            g.Invoke(null);
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -72,10 +72,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void LightFlicker_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var c = (bool)a;
-            var e = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            e.Invoke(null, a);
-            e.Invoke(null);
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -83,10 +83,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var e = a == b;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            g.Invoke(null, a, b);
-            g.Invoke(null);
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -94,20 +94,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var e = a != b;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            g.Invoke(null, a, b);
-            g.Invoke(null);
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void LocalizedText_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var c = (bool)a;
-            var e = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            e.Invoke(null, a);
-            e.Invoke(null);
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -115,10 +115,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var e = a == b;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            g.Invoke(null, a, b);
-            g.Invoke(null);
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -126,20 +126,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var e = a != b;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            g.Invoke(null, a, b);
-            g.Invoke(null);
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void SpineEventDispatcher_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var c = (bool)a;
-            var e = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            e.Invoke(null, a);
-            e.Invoke(null);
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -147,10 +147,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var e = a == b;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            g.Invoke(null, a, b);
-            g.Invoke(null);
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -158,20 +158,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var e = a != b;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            g.Invoke(null, a, b);
-            g.Invoke(null);
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void SpineLightEventReceiver_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var c = (bool)a;
-            var e = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            e.Invoke(null, a);
-            e.Invoke(null);
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -179,10 +179,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var e = a == b;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            g.Invoke(null, a, b);
-            g.Invoke(null);
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -190,20 +190,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var e = a != b;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            g.Invoke(null, a, b);
-            g.Invoke(null);
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void SpriteShapeWind_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var c = (bool)a;
-            var e = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            e.Invoke(null, a);
-            e.Invoke(null);
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -211,10 +211,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var e = a == b;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            g.Invoke(null, a, b);
-            g.Invoke(null);
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -222,20 +222,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var e = a != b;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            g.Invoke(null, a, b);
-            g.Invoke(null);
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void CinemachineLensSizeTweenRunner_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var c = (bool)a;
-            var e = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            e.Invoke(null, a);
-            e.Invoke(null);
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -243,10 +243,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var e = a == b;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            g.Invoke(null, a, b);
-            g.Invoke(null);
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -254,20 +254,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var e = a != b;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            g.Invoke(null, a, b);
-            g.Invoke(null);
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityMainThreadDispatcher_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var c = (bool)a;
-            var e = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            e.Invoke(null, a);
-            e.Invoke(null);
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -275,10 +275,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var e = a == b;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            g.Invoke(null, a, b);
-            g.Invoke(null);
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -286,20 +286,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var e = a != b;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            g.Invoke(null, a, b);
-            g.Invoke(null);
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void HitStopShaker_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var c = (bool)a;
-            var e = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            e.Invoke(null, a);
-            e.Invoke(null);
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -307,10 +307,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var e = a == b;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            g.Invoke(null, a, b);
-            g.Invoke(null);
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -318,10 +318,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var e = a != b;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            g.Invoke(null, a, b);
-            g.Invoke(null);
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -336,10 +336,10 @@ namespace Unity.VisualScripting.Generated.Aot
             // separate from the bool conversion it inherits from UnityEngine.Object. That is why
             // this stub uses the asset type and Spine.Animation instead of UnityEngine.Object and
             // bool.
-            var c = (Spine.Animation)a;
-            var e = new StaticFunctionInvoker<Spine.Unity.AnimationReferenceAsset, Spine.Animation>(null);
-            e.Invoke(null, a);
-            e.Invoke(null);
+            var result = (Spine.Animation)a;
+            var invoker = new StaticFunctionInvoker<Spine.Unity.AnimationReferenceAsset, Spine.Animation>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -350,10 +350,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Spine_Unity_AnimationReferenceAsset_op_Implicit_0()
         {
             UnityEngine.Object a = default;
-            var c = (bool)a;
-            var e = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            e.Invoke(null, a);
-            e.Invoke(null);
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -361,10 +361,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var e = a == b;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            g.Invoke(null, a, b);
-            g.Invoke(null);
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -372,10 +372,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var e = a != b;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            g.Invoke(null, a, b);
-            g.Invoke(null);
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -386,10 +386,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Spine_Unity_AtlasAssetBase_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var c = (bool)a;
-            var e = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            e.Invoke(null, a);
-            e.Invoke(null);
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -397,10 +397,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var e = a == b;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            g.Invoke(null, a, b);
-            g.Invoke(null);
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -408,10 +408,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var e = a != b;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            g.Invoke(null, a, b);
-            g.Invoke(null);
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -420,10 +420,10 @@ namespace Unity.VisualScripting.Generated.Aot
             Spine.Unity.EventDataReferenceAsset a = default;
             // EventDataReferenceAsset declares its own conversion to Spine.EventData, the same way
             // AnimationReferenceAsset does, so the stub names the Spine types directly.
-            var c = (Spine.EventData)a;
-            var e = new StaticFunctionInvoker<Spine.Unity.EventDataReferenceAsset, Spine.EventData>(null);
-            e.Invoke(null, a);
-            e.Invoke(null);
+            var result = (Spine.EventData)a;
+            var invoker = new StaticFunctionInvoker<Spine.Unity.EventDataReferenceAsset, Spine.EventData>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -434,10 +434,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Spine_Unity_EventDataReferenceAsset_op_Implicit_0()
         {
             UnityEngine.Object a = default;
-            var c = (bool)a;
-            var e = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            e.Invoke(null, a);
-            e.Invoke(null);
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -445,10 +445,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var e = a == b;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            g.Invoke(null, a, b);
-            g.Invoke(null);
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -456,20 +456,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var e = a != b;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            g.Invoke(null, a, b);
-            g.Invoke(null);
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Spine_Unity_OnDemandTextureLoader_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var c = (bool)a;
-            var e = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            e.Invoke(null, a);
-            e.Invoke(null);
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -477,10 +477,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var e = a == b;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            g.Invoke(null, a, b);
-            g.Invoke(null);
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -488,20 +488,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var e = a != b;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            g.Invoke(null, a, b);
-            g.Invoke(null);
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Spine_Unity_SkeletonDataAsset_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var c = (bool)a;
-            var e = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            e.Invoke(null, a);
-            e.Invoke(null);
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -509,10 +509,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var e = a == b;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            g.Invoke(null, a, b);
-            g.Invoke(null);
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -520,20 +520,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var e = a != b;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            g.Invoke(null, a, b);
-            g.Invoke(null);
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Spine_Unity_SkeletonDataModifierAsset_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var c = (bool)a;
-            var e = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            e.Invoke(null, a);
-            e.Invoke(null);
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -541,10 +541,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var e = a == b;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            g.Invoke(null, a, b);
-            g.Invoke(null);
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -552,20 +552,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var e = a != b;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            g.Invoke(null, a, b);
-            g.Invoke(null);
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Spine_Unity_SpineAtlasAsset_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var c = (bool)a;
-            var e = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            e.Invoke(null, a);
-            e.Invoke(null);
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -573,10 +573,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var e = a == b;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            g.Invoke(null, a, b);
-            g.Invoke(null);
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -584,20 +584,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var e = a != b;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            g.Invoke(null, a, b);
-            g.Invoke(null);
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Spine_Unity_SpineSpriteAtlasAsset_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var c = (bool)a;
-            var e = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            e.Invoke(null, a);
-            e.Invoke(null);
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -605,10 +605,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var e = a == b;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            g.Invoke(null, a, b);
-            g.Invoke(null);
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -616,20 +616,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var e = a != b;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            g.Invoke(null, a, b);
-            g.Invoke(null);
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Spine_Unity_EditorSkeletonPlayer_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var c = (bool)a;
-            var e = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            e.Invoke(null, a);
-            e.Invoke(null);
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -637,10 +637,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var e = a == b;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            g.Invoke(null, a, b);
-            g.Invoke(null);
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -648,10 +648,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var e = a != b;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            g.Invoke(null, a, b);
-            g.Invoke(null);
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -661,10 +661,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Spine_Unity_BoneFollower_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var c = (bool)a;
-            var e = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            e.Invoke(null, a);
-            e.Invoke(null);
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -672,10 +672,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var e = a == b;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            g.Invoke(null, a, b);
-            g.Invoke(null);
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
     }
 }
