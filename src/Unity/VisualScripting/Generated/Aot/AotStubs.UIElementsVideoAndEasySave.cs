@@ -19,16 +19,16 @@ namespace Unity.VisualScripting.Generated.Aot
             // This uses UnityEngine.Object's overloaded ==, which also treats a destroyed object
             // as equal to null. A plain reference comparison would not do that, so the overloaded
             // operator itself is what has to survive.
-            var r = a == e;
+            var result = a == e;
             // Closing the invoker over (Object, Object, Boolean) makes the ahead-of-time compiler
             // emit native code for that instantiation, because new generic instantiations cannot
             // be created at run time there. The operator is declared on UnityEngine.Object, so
             // every type argument is the base type and not CanvasRenderer.
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             // Referencing both Invoke overloads keeps each one, and its code for these type
             // arguments, from being stripped or left uncompiled.
-            r0.Invoke(null, a, e);
-            r0.Invoke(null);
+            invoker.Invoke(null, a, e);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -41,10 +41,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object e = default;
             // This is UnityEngine.Object's overloaded !=, not reference inequality.
-            var r = a != e;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, a, e);
-            r0.Invoke(null);
+            var result = a != e;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, a, e);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -56,13 +56,13 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o = default;
             // The cast goes through UnityEngine.Object's implicit bool operator, which yields
             // false for null and for a destroyed object.
-            var r = (System.Boolean)o;
+            var result = (System.Boolean)o;
             // A single argument with a Boolean result matches the conversion's signature, so this
             // is a different instantiation from the two-operand comparison stubs.
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             // Passes the single operand so the argument-taking overload is kept.
-            r0.Invoke(null, o);
-            r0.Invoke(null);
+            invoker.Invoke(null, o);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -74,10 +74,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object e = default;
-            var r = a == e;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, a, e);
-            r0.Invoke(null);
+            var result = a == e;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, a, e);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -88,10 +88,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object e = default;
-            var r = a != e;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, a, e);
-            r0.Invoke(null);
+            var result = a != e;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, a, e);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -102,10 +102,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_PanelInputConfiguration_op_Implicit()
         {
             UnityEngine.Object o = default;
-            var r = (System.Boolean)o;
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, o);
-            r0.Invoke(null);
+            var result = (System.Boolean)o;
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -116,10 +116,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object e = default;
-            var r = a == e;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, a, e);
-            r0.Invoke(null);
+            var result = a == e;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, a, e);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -130,10 +130,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object e = default;
-            var r = a != e;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, a, e);
-            r0.Invoke(null);
+            var result = a != e;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, a, e);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -143,10 +143,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_PanelSettings_op_Implicit()
         {
             UnityEngine.Object o = default;
-            var r = (System.Boolean)o;
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, o);
-            r0.Invoke(null);
+            var result = (System.Boolean)o;
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -157,10 +157,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object e = default;
-            var r = a == e;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, a, e);
-            r0.Invoke(null);
+            var result = a == e;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, a, e);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -171,10 +171,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object e = default;
-            var r = a != e;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, a, e);
-            r0.Invoke(null);
+            var result = a != e;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, a, e);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -184,10 +184,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_UIDocument_op_Implicit()
         {
             UnityEngine.Object o = default;
-            var r = (System.Boolean)o;
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, o);
-            r0.Invoke(null);
+            var result = (System.Boolean)o;
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -198,10 +198,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object e = default;
-            var r = a == e;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, a, e);
-            r0.Invoke(null);
+            var result = a == e;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, a, e);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -212,10 +212,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object e = default;
-            var r = a != e;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, a, e);
-            r0.Invoke(null);
+            var result = a != e;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, a, e);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -225,10 +225,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_UIRenderer_op_Implicit()
         {
             UnityEngine.Object o = default;
-            var r = (System.Boolean)o;
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, o);
-            r0.Invoke(null);
+            var result = (System.Boolean)o;
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -239,10 +239,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object e = default;
-            var r = a == e;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, a, e);
-            r0.Invoke(null);
+            var result = a == e;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, a, e);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -253,10 +253,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object e = default;
-            var r = a != e;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, a, e);
-            r0.Invoke(null);
+            var result = a != e;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, a, e);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -266,10 +266,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_StyleSheet_op_Implicit()
         {
             UnityEngine.Object o = default;
-            var r = (System.Boolean)o;
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, o);
-            r0.Invoke(null);
+            var result = (System.Boolean)o;
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -280,10 +280,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object e = default;
-            var r = a == e;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, a, e);
-            r0.Invoke(null);
+            var result = a == e;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, a, e);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -294,10 +294,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object e = default;
-            var r = a != e;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, a, e);
-            r0.Invoke(null);
+            var result = a != e;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, a, e);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -308,10 +308,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_ThemeStyleSheet_op_Implicit()
         {
             UnityEngine.Object o = default;
-            var r = (System.Boolean)o;
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, o);
-            r0.Invoke(null);
+            var result = (System.Boolean)o;
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -322,10 +322,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object e = default;
-            var r = a == e;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, a, e);
-            r0.Invoke(null);
+            var result = a == e;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, a, e);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -336,10 +336,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object e = default;
-            var r = a != e;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, a, e);
-            r0.Invoke(null);
+            var result = a != e;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, a, e);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -349,10 +349,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_PanelTextSettings_op_Implicit()
         {
             UnityEngine.Object o = default;
-            var r = (System.Boolean)o;
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, o);
-            r0.Invoke(null);
+            var result = (System.Boolean)o;
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -363,10 +363,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object e = default;
-            var r = a == e;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, a, e);
-            r0.Invoke(null);
+            var result = a == e;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, a, e);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -377,10 +377,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object e = default;
-            var r = a != e;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, a, e);
-            r0.Invoke(null);
+            var result = a != e;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, a, e);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -390,10 +390,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_VisualTreeAsset_op_Implicit()
         {
             UnityEngine.Object o = default;
-            var r = (System.Boolean)o;
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, o);
-            r0.Invoke(null);
+            var result = (System.Boolean)o;
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -404,10 +404,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object e = default;
-            var r = a == e;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, a, e);
-            r0.Invoke(null);
+            var result = a == e;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, a, e);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -418,10 +418,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object e = default;
-            var r = a != e;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, a, e);
-            r0.Invoke(null);
+            var result = a != e;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, a, e);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -431,10 +431,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_VectorImage_op_Implicit()
         {
             UnityEngine.Object o = default;
-            var r = (System.Boolean)o;
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, o);
-            r0.Invoke(null);
+            var result = (System.Boolean)o;
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -445,10 +445,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object e = default;
-            var r = a == e;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, a, e);
-            r0.Invoke(null);
+            var result = a == e;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, a, e);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -459,10 +459,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object e = default;
-            var r = a != e;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, a, e);
-            r0.Invoke(null);
+            var result = a != e;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, a, e);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -473,10 +473,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_InputSystem_InputSystemEventSystem_op_Implicit()
         {
             UnityEngine.Object o = default;
-            var r = (System.Boolean)o;
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, o);
-            r0.Invoke(null);
+            var result = (System.Boolean)o;
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -487,10 +487,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object e = default;
-            var r = a == e;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, a, e);
-            r0.Invoke(null);
+            var result = a == e;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, a, e);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -501,10 +501,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object e = default;
-            var r = a != e;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, a, e);
-            r0.Invoke(null);
+            var result = a != e;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, a, e);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -514,10 +514,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_WheelCollider_op_Implicit()
         {
             UnityEngine.Object o = default;
-            var r = (System.Boolean)o;
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, o);
-            r0.Invoke(null);
+            var result = (System.Boolean)o;
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -528,10 +528,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object e = default;
-            var r = a == e;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, a, e);
-            r0.Invoke(null);
+            var result = a == e;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, a, e);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -542,10 +542,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object e = default;
-            var r = a != e;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, a, e);
-            r0.Invoke(null);
+            var result = a != e;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, a, e);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -555,10 +555,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Video_VideoClip_op_Implicit()
         {
             UnityEngine.Object o = default;
-            var r = (System.Boolean)o;
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, o);
-            r0.Invoke(null);
+            var result = (System.Boolean)o;
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -569,10 +569,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object e = default;
-            var r = a == e;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, a, e);
-            r0.Invoke(null);
+            var result = a == e;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, a, e);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -583,10 +583,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object e = default;
-            var r = a != e;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, a, e);
-            r0.Invoke(null);
+            var result = a != e;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, a, e);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -596,10 +596,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Video_VideoPlayer_op_Implicit()
         {
             UnityEngine.Object o = default;
-            var r = (System.Boolean)o;
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, o);
-            r0.Invoke(null);
+            var result = (System.Boolean)o;
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -610,10 +610,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object e = default;
-            var r = a == e;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, a, e);
-            r0.Invoke(null);
+            var result = a == e;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, a, e);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -624,10 +624,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object e = default;
-            var r = a != e;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, a, e);
-            r0.Invoke(null);
+            var result = a != e;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, a, e);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -637,10 +637,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_WindZone_op_Implicit()
         {
             UnityEngine.Object o = default;
-            var r = (System.Boolean)o;
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, o);
-            r0.Invoke(null);
+            var result = (System.Boolean)o;
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -651,10 +651,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object e = default;
-            var r = a == e;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, a, e);
-            r0.Invoke(null);
+            var result = a == e;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, a, e);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -665,10 +665,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object e = default;
-            var r = a != e;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, a, e);
-            r0.Invoke(null);
+            var result = a != e;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, a, e);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -679,10 +679,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void ES3AutoSave_op_Implicit()
         {
             UnityEngine.Object o = default;
-            var r = (System.Boolean)o;
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, o);
-            r0.Invoke(null);
+            var result = (System.Boolean)o;
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -693,10 +693,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object e = default;
-            var r = a == e;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, a, e);
-            r0.Invoke(null);
+            var result = a == e;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, a, e);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -707,10 +707,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object e = default;
-            var r = a != e;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, a, e);
-            r0.Invoke(null);
+            var result = a != e;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, a, e);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -720,10 +720,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void ES3AutoSaveMgr_op_Implicit()
         {
             UnityEngine.Object o = default;
-            var r = (System.Boolean)o;
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, o);
-            r0.Invoke(null);
+            var result = (System.Boolean)o;
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -734,10 +734,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object e = default;
-            var r = a == e;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, a, e);
-            r0.Invoke(null);
+            var result = a == e;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, a, e);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -748,10 +748,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object e = default;
-            var r = a != e;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, a, e);
-            r0.Invoke(null);
+            var result = a != e;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, a, e);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -761,10 +761,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void ES3GameObject_op_Implicit()
         {
             UnityEngine.Object o = default;
-            var r = (System.Boolean)o;
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, o);
-            r0.Invoke(null);
+            var result = (System.Boolean)o;
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -775,10 +775,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object e = default;
-            var r = a == e;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, a, e);
-            r0.Invoke(null);
+            var result = a == e;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, a, e);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -789,10 +789,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object e = default;
-            var r = a != e;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, a, e);
-            r0.Invoke(null);
+            var result = a != e;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, a, e);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -802,10 +802,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void ES3GlobalManager_op_Implicit()
         {
             UnityEngine.Object o = default;
-            var r = (System.Boolean)o;
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> r0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            r0.Invoke(null, o);
-            r0.Invoke(null);
+            var result = (System.Boolean)o;
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o);
+            invoker.Invoke(null);
         }
     }
 }
