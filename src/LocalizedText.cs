@@ -31,7 +31,6 @@ public class LocalizedText : MonoBehaviour
         if (_text == null) _text = GetComponent<TMP_Text>();
         if (_text == null) return;
 
-        string k = string.IsNullOrEmpty(key) ? "" : key;
-        _text.text = LanguageManager.Instance.GetText(k);
+        _text.text = LanguageManager.Instance.GetText(key);
     }
 }
